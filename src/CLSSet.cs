@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing.Design;
 
 using MalibuSrv;
-using MalibuSrv.Documents;
-using MalibuSrv.Generators;
 using MalibuSrv.Metadata;
 
 namespace OMS

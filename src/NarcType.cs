@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using MalibuSrv;
-using MalibuSrv.QueryRes;
 using MalibuSrv.Metadata;
 using DisplayNameAttribute = MalibuSrv.DisplayNameAttribute;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Resources;
-using Malibu;
 using MalibuSrv;
 using MalibuSrv.Metadata;
-using Nat.Utils;
-using Nat.Utils.Metadata;
-using Nat.Utils.DbObjects;
 using System.Data;
 using System.Data.SqlClient;
 

@@ -1,12 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Resources;
-using Malibu;
 using MalibuSrv;
 using MalibuSrv.Metadata;
-using Nat.Utils;
-using Nat.Utils.Metadata;
-using Nat.Utils.DbObjects;
 using System.Data;
 using System.Data.SqlClient;
 using DisplayNameAttribute = MalibuSrv.DisplayNameAttribute;

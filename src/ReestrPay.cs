@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing.Design;
 using MalibuSrv;
-using MalibuSrv.SQLSupport;
 using System.ComponentModel;
 using DisplayNameAttribute = MalibuSrv.DisplayNameAttribute;
 namespace OMS

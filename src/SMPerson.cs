@@ -3,7 +3,6 @@ namespace OMS {
     using System.Data;
     using System.Drawing.Design;
     using MalibuSrv;
-    using MalibuSrv.SQLSupport;
     using System.ComponentModel;
     using DisplayNameAttribute = MalibuSrv.DisplayNameAttribute;
 

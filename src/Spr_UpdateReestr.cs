@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using MalibuSrv;
 using MalibuSrv.Metadata;
-using MalibuSrv.Metadata.QueryDef;
 
 using System.ComponentModel;
 using DisplayNameAttribute = MalibuSrv.DisplayNameAttribute;
