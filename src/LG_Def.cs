@@ -108,14 +108,14 @@ namespace OMS
 		/// <summary>
 		/// Процент льготы рецепта
 		/// </summary>
-		public Account rf_PR_LRID_Typed
+		public PR_LR rf_PR_LRID_Typed
 		{
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_PR_LRID");
 				// Shares the rf_PR_LRID column with rf_PR_LRID below. Each read wraps the
 				// referenced row anew.
-				return new Account(inst.DocObjSet, inst.DataRow);
+				return new PR_LR(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{

@@ -50,5 +50,18 @@ namespace OMS.Tests
 				Assert.Same(target.DataRow, ((DocObjInstance)typed.GetValue(record)).DataRow);
 			}
 		}
+
+		[Fact]
+		public void ABenefitCategoryReadsItsPercentThroughTheTypedReference()
+		{
+			UserSession session = Records.Open();
+			PR_LR percent = (PR_LR)new PR_LRSet(session).AddNew();
+			percent.PR_LR_VALUE = "50%";
+			percent.Rate = 0.5m;
+			LG_Def category = (LG_Def)new LG_DefSet(session).AddNew();
+			category.rf_PR_LRID_Typed = percent;
+			Assert.Equal("50%", category.rf_PR_LRID_Typed.PR_LR_VALUE);
+			Assert.Equal(0.5m, category.rf_PR_LRID_Typed.Rate);
+		}
 	}
 }
