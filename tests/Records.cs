@@ -22,17 +22,22 @@ namespace OMS.Tests
 			return typeof(APUSet).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(DocObjSet)));
 		}
 
+		public static Type RecordType(Type setType)
+		{
+			return setType.Assembly.GetType(setType.FullName.Substring(0, setType.FullName.Length - "Set".Length));
+		}
+
 		public static DocObjSet SetOf(Type recordType, UserSession session)
 		{
 			return (DocObjSet)Activator.CreateInstance(typeof(APUSet).Assembly.GetType(recordType.FullName + "Set"), session);
 		}
 
 		/// <summary>
-		/// The record classes with, for each, the properties whose name ends with the suffix.
+		/// The writable properties of every record class whose name ends with the suffix.
 		/// </summary>
 		public static IEnumerable<PropertyInfo> Properties(string suffix)
 		{
-			return SetTypes().SelectMany(t => typeof(APUSet).Assembly.GetType(t.FullName.Substring(0, t.FullName.Length - 3)).GetProperties())
+			return SetTypes().SelectMany(t => RecordType(t).GetProperties())
 				.Where(p => p.Name.EndsWith(suffix) && p.CanWrite);
 		}
 	}

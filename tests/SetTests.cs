@@ -21,9 +21,8 @@ namespace OMS.Tests
 				DocObjSet bound = (DocObjSet)Activator.CreateInstance(setType, session);
 				DocObjSet later = (DocObjSet)Activator.CreateInstance(setType);
 				later.SetSession(session);
-				string record = setType.FullName.Substring(0, setType.FullName.Length - 3);
-				Assert.Equal(record, bound.AddNew().GetType().FullName);
-				Assert.Equal(record, later.GetDocInstance(0).GetType().FullName);
+				Assert.IsType(Records.RecordType(setType), bound.AddNew());
+				Assert.IsType(Records.RecordType(setType), later.GetDocInstance(0));
 			}
 		}
 
