@@ -29,7 +29,7 @@ namespace OMS
 		/// reads give two distinct objects over the same row; the setter stores only the referenced
 		/// record's ID, not the object.
 		/// </summary>
-		public OKATO rf_OKATOID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OKATOID"); return new OKATO(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OKATOID",value.ID);}}
+		public OKATO rf_OKATOID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OKATOID"); return o == null ? null : new OKATO(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OKATOID",value.ID);}}
 		[System.ComponentModel.Category("Общая информация")]
 		[System.ComponentModel.Description("Вид территории по ОКАТО")]
 		[DisplayName("Вид территории по ОКАТО")]
@@ -386,7 +386,7 @@ namespace OMS
 				/// Same pattern as rf_OKATOID_Typed: a new Organisation wrapper per read, and
 				/// setting writes only the organisation's ID.
 				/// </summary>
-				public Organisation rf_OrganisationID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OrganisationID"); return new Organisation(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OrganisationID",value.ID);}}
+				public Organisation rf_OrganisationID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OrganisationID"); return o == null ? null : new Organisation(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OrganisationID",value.ID);}}
 		[System.ComponentModel.Category("Общая информация")]
 		[System.ComponentModel.Description("Наименование организации")]
 		[DisplayName("Наименование организации")]

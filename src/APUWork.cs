@@ -27,13 +27,13 @@ namespace OMS {
 
         /// <summary>
         /// Typed view of the territory reference; a new OKATO wrapper is made on each read, and an
-        /// empty reference may make ri null and throw.
+        /// empty reference reads as null.
         /// </summary>
         public OKATO rf_OKATOID_Typed { 
             get {
                 MalibuSrv.DocObjInstance ri = this.GetReferenceValue("rf_OKATOID");
                 
-                return new OKATO(ri.DocObjSet, ri.DataRow);
+                return ri == null ? null : new OKATO(ri.DocObjSet, ri.DataRow);
             }
             set {
                 // Only the ID of the given object is stored, so null throws; this bypasses

@@ -293,10 +293,8 @@ namespace OMS
 		/// </summary>
 		public Tender rf_TenderID_Typed
 		{ 
-			// When GetReferenceValue returns null, reading doi.DocObjSet throws a
-			// NullReferenceException, so an empty reference cannot be read through this property.
-			// Use rf_TenderID to test for an empty link first.
-			get { DocObjInstance doi = GetReferenceValue("rf_TenderID");return (new Tender(doi.DocObjSet, doi.DataRow)); } 
+			// An empty reference gives null.
+			get { DocObjInstance doi = GetReferenceValue("rf_TenderID");return doi == null ? null : (new Tender(doi.DocObjSet, doi.DataRow)); } 
 			// This writes the target's ID straight into the field through SetFieldValue, not
 			// through SetReferenceValue as rf_TenderID does. A null value throws on value.ID.
 			set { SetFieldValue("rf_TenderID", value.ID); }
@@ -319,9 +317,8 @@ namespace OMS
 		/// </summary>
 		public APU rf_APUID_Typed
 		{ 
-			// Same rule as rf_TenderID_Typed: an empty reference throws here, so check rf_APUID
-			// first.
-			get { DocObjInstance doi = GetReferenceValue("rf_APUID");return (new APU(doi.DocObjSet, doi.DataRow)); } 
+			// Same rule as rf_TenderID_Typed: an empty reference gives null.
+			get { DocObjInstance doi = GetReferenceValue("rf_APUID");return doi == null ? null : (new APU(doi.DocObjSet, doi.DataRow)); } 
 			// A null value throws on value.ID. Writes the raw field, unlike the untyped setter
 			// below.
 			set { SetFieldValue("rf_APUID", value.ID); }
@@ -779,9 +776,8 @@ namespace OMS
 		/// </summary>
 		public Reestr rf_ReestrID_Typed
 		{ 
-			// An empty reference throws a NullReferenceException on doi.DocObjSet. Read
-			// rf_ReestrID first when the link may be unset.
-			get { DocObjInstance doi = GetReferenceValue("rf_ReestrID");return (new Reestr(doi.DocObjSet, doi.DataRow)); } 
+			// An empty reference gives null.
+			get { DocObjInstance doi = GetReferenceValue("rf_ReestrID");return doi == null ? null : (new Reestr(doi.DocObjSet, doi.DataRow)); } 
 			// Stores value.ID through SetFieldValue, so a null value throws here.
 			set { SetFieldValue("rf_ReestrID", value.ID); }
 		}
@@ -803,8 +799,8 @@ namespace OMS
 		/// </summary>
 		public ExpertType rf_ExpertTypeID_Typed
 		{ 
-			// Same rule: an unset expert type throws here instead of returning null.
-			get { DocObjInstance doi = GetReferenceValue("rf_ExpertTypeID");return (new ExpertType(doi.DocObjSet, doi.DataRow)); } 
+			// Same rule: an unset expert type gives null.
+			get { DocObjInstance doi = GetReferenceValue("rf_ExpertTypeID");return doi == null ? null : (new ExpertType(doi.DocObjSet, doi.DataRow)); } 
 			// A null value throws on value.ID.
 			set { SetFieldValue("rf_ExpertTypeID", value.ID); }
 		}

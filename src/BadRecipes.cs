@@ -38,9 +38,8 @@ namespace OMS
                 // A fresh ReestrLog wrapper is built on each read over the same set and row as the
                 // referenced object, so two reads never return the same instance.
                 DocObjInstance o = GetReferenceValue("rf_ReesrLogID");
-                // If the field holds no reference, o.DocObjSet is dereferenced here, so callers
-                // check rf_ReesrLogID first.
-                return new ReestrLog(o.DocObjSet, o.DataRow);
+                // If the field holds no reference, this gives null.
+                return o == null ? null : new ReestrLog(o.DocObjSet, o.DataRow);
             }
             set
             {
@@ -120,7 +119,7 @@ namespace OMS
                 DocObjInstance o = GetReferenceValue("rf_LoadErrorsID");
                 // Same wrapping as the other Typed getters: a new LoadErrors object over the
                 // referenced row on every read.
-                return new LoadErrors(o.DocObjSet, o.DataRow);
+                return o == null ? null : new LoadErrors(o.DocObjSet, o.DataRow);
             }
             set
             {
@@ -149,8 +148,8 @@ namespace OMS
             get
             {
                 DocObjInstance o = GetReferenceValue("rf_DoctorID");
-                // A new DOCTOR wrapper per read; an empty reference fails on o.DocObjSet.
-                return new DOCTOR(o.DocObjSet, o.DataRow);
+                // A new DOCTOR wrapper per read; an empty reference gives null.
+                return o == null ? null : new DOCTOR(o.DocObjSet, o.DataRow);
             }
             set
             {
@@ -177,8 +176,8 @@ namespace OMS
             get
             {
                 DocObjInstance o = GetReferenceValue("rf_PersonID");
-                // A new Person wrapper per read; an empty reference fails on o.DocObjSet.
-                return new Person(o.DocObjSet, o.DataRow);
+                // A new Person wrapper per read; an empty reference gives null.
+                return o == null ? null : new Person(o.DocObjSet, o.DataRow);
             }
             set
             {

@@ -120,8 +120,8 @@ public class CLS : DocObjInstance
 	/// </summary>
 	public LS rf_LSID_Typed
 	{
-		// Wraps the referenced row as LS; if GetReferenceValue returns null, t.DocObjSet throws.
-		get { var t = GetReferenceValue("rf_LSID"); return new LS(t.DocObjSet, t.DataRow); }
+		// Wraps the referenced row as LS; if GetReferenceValue returns null, so does this.
+		get { var t = GetReferenceValue("rf_LSID"); return t == null ? null : new LS(t.DocObjSet, t.DataRow); }
 		// Writes only the referenced document's ID into rf_LSID; a null value throws before
 		// anything is written.
 		set { SetFieldValue("rf_LSID", value.ID); }
@@ -204,8 +204,8 @@ public class CLS : DocObjInstance
 	/// </summary>
 	public Tender rf_TenderID_Typed
 	{
-		// Returns the referenced contract as Tender; a null reference makes this throw.
-		get { var t = GetReferenceValue("rf_TenderID"); return new Tender(t.DocObjSet, t.DataRow); }
+		// Returns the referenced contract as Tender, or null when none is set.
+		get { var t = GetReferenceValue("rf_TenderID"); return t == null ? null : new Tender(t.DocObjSet, t.DataRow); }
 		// Stores only value.ID, so the Tender must already have an ID assigned.
 		set { SetFieldValue("rf_TenderID", value.ID); }
 	}

@@ -108,10 +108,9 @@ public class DOCTOR : DocObjInstance
 		// Foreign reference
 		get 
         { 
-            // If the reference is empty this cast yields null and the next line throws a
-            // NullReferenceException instead of returning null.
+            // If the reference is empty this cast yields null, and null is returned.
             DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_OKATOID");
-            return new OKATO( dc.DocObjSet
+            return dc == null ? null : new OKATO( dc.DocObjSet
                                              , dc.DataRow ); 
         }
         // Stores only the key of the assigned record through SetFieldValue, unlike the untyped
@@ -137,9 +136,9 @@ public class DOCTOR : DocObjInstance
 		// Foreign reference
 		get 
         { 
-            // Same rule as the OKATO reference: an empty position makes this getter throw.
+            // Same rule as the OKATO reference: an empty position gives null.
             DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_PRVDID");
-            return new PRVD( dc.DocObjSet
+            return dc == null ? null : new PRVD( dc.DocObjSet
                                              , dc.DataRow ); 
         }
         // Only the ID of the position is written; a null value throws.
@@ -260,9 +259,9 @@ public class DOCTOR : DocObjInstance
 		// Foreign reference
 		get 
         { 
-            // An empty specialty profile makes this getter throw.
+            // An empty specialty profile gives null.
             DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_PRVSID");
-            return new PRVS( dc.DocObjSet
+            return dc == null ? null : new PRVS( dc.DocObjSet
                                              , dc.DataRow ); 
         }
         // Writes the key of the profile record; a null value throws.
@@ -287,9 +286,9 @@ public class DOCTOR : DocObjInstance
 		// Foreign reference
 		get 
         { 
-            // An empty category makes this getter throw.
+            // An empty category gives null.
             DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_KV_KATID");
-            return new KV_KAT( dc.DocObjSet
+            return dc == null ? null : new KV_KAT( dc.DocObjSet
                                              , dc.DataRow ); 
         }
         // Writes the key of the category record; a null value throws.
@@ -328,9 +327,9 @@ public class DOCTOR : DocObjInstance
 		get 
         { 
             // The displayed label says OGRN, but the value is the whole referenced LPU record; an
-            // empty reference makes this getter throw.
+            // empty reference gives null.
             DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_LPUID");
-            return new LPU( dc.DocObjSet
+            return dc == null ? null : new LPU( dc.DocObjSet
                                              , dc.DataRow ); 
         }
         // Writes the key of the LPU record; a null value throws.

@@ -65,9 +65,8 @@ namespace OMS {
             get {
                 MalibuSrv.DocObjInstance ri = this.GetReferenceValue("rf_OKATOID");
                 
-                // If no territory is referenced, ri may be null and this line throws instead of
-                // returning null.
-                return new OKATO(ri.DocObjSet, ri.DataRow);
+                // If no territory is referenced, ri is null and so is the result.
+                return ri == null ? null : new OKATO(ri.DocObjSet, ri.DataRow);
             }
             set {
                 // The setter stores only the ID of the given object, so passing null throws, and
@@ -102,7 +101,7 @@ namespace OMS {
             get {
                 MalibuSrv.DocObjInstance ri = this.GetReferenceValue("rf_PRVDID");
                 
-                return new PRVD(ri.DocObjSet, ri.DataRow);
+                return ri == null ? null : new PRVD(ri.DocObjSet, ri.DataRow);
             }
             set {
                 this.SetFieldValue("rf_PRVDID", value.ID);
@@ -251,7 +250,7 @@ namespace OMS {
             get {
                 MalibuSrv.DocObjInstance ri = this.GetReferenceValue("rf_PRVSID");
                 
-                return new PRVS(ri.DocObjSet, ri.DataRow);
+                return ri == null ? null : new PRVS(ri.DocObjSet, ri.DataRow);
             }
             set {
                 this.SetFieldValue("rf_PRVSID", value.ID);
@@ -283,7 +282,7 @@ namespace OMS {
             get {
                 MalibuSrv.DocObjInstance ri = this.GetReferenceValue("rf_KV_KATID");
                 
-                return new KV_KAT(ri.DocObjSet, ri.DataRow);
+                return ri == null ? null : new KV_KAT(ri.DocObjSet, ri.DataRow);
             }
             set {
                 this.SetFieldValue("rf_KV_KATID", value.ID);

@@ -59,12 +59,11 @@ public class DPCPharmacyRecipe : DocObjInstance
     { 
         get
         { 
-            // If GetReferenceValue returns null, the dereference on the next line throws
-            // NullReferenceException. Check rf_OKATOID first when the reference may be empty.
+            // If GetReferenceValue returns null, so does this getter.
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_OKATOID") ; 
             // A new wrapper is built on every read, so two reads give two distinct objects over
             // the same row.
-            return new OKATO(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new OKATO(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             // Writes only the raw ID into the column through SetFieldValue. The untyped rf_OKATOID
@@ -139,7 +138,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_LSID") ; 
-            return new LS(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new LS(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_LSID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -233,7 +232,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_MNNameID") ; 
-            return new MNName(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new MNName(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_MNNameID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -304,7 +303,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_PersonID") ; 
-            return new Person(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new Person(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_PersonID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -331,7 +330,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_KATLID") ; 
-            return new KATL(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new KATL(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_KATLID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -358,7 +357,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_MKBID") ; 
-            return new MKB(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new MKB(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_MKBID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -449,7 +448,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_FinlID") ; 
-            return new Finl(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new Finl(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             // Bypasses SetReferenceValue and writes the ID directly, so the enum, typed and
@@ -503,7 +502,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_PR_LRID") ; 
-            return new PR_LR(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new PR_LR(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_PR_LRID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -542,7 +541,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_PeriodID") ; 
-            return new Period(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new Period(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_PeriodID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -569,7 +568,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_LPUID") ; 
-            return new LPU(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new LPU(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_LPUID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -596,7 +595,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_DOCTORID") ; 
-            return new DOCTOR(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new DOCTOR(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_DOCTORID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -623,7 +622,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_SFOID") ; 
-            return new SFO(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new SFO(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_SFOID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -650,7 +649,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_APUID") ; 
-            return new APU(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new APU(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_APUID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -677,7 +676,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_RecipeDefinitionID") ; 
-            return new RecipeDefinition(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new RecipeDefinition(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_RecipeDefinitionID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -704,7 +703,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_DPCPharmacyRecipeReestrID") ; 
-            return new DPCPharmacyRecipeReestr(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new DPCPharmacyRecipeReestr(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_DPCPharmacyRecipeReestrID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -731,7 +730,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_CLSID") ; 
-            return new CLS(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new CLS(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_CLSID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -891,7 +890,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_AccountID") ; 
-            return new Account(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new Account(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_AccountID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -950,7 +949,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_LFID") ; 
-            return new LF(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new LF(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_LFID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -977,7 +976,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_DLSID") ; 
-            return new DLS(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new DLS(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_DLSID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -1004,7 +1003,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_TRNameID") ; 
-            return new TRName(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new TRName(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_TRNameID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -1031,7 +1030,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_PERSONDLOID") ; 
-            return new PERSONDLO(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new PERSONDLO(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_PERSONDLOID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -1058,7 +1057,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_DpcLpuPharmacyRecipeReestrID") ; 
-            return new DpcLpuPharmacyRecipeReestr(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new DpcLpuPharmacyRecipeReestr(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_DpcLpuPharmacyRecipeReestrID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -1144,7 +1143,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_TenderID") ; 
-            return new Tender(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new Tender(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_TenderID",((MalibuSrv.DocObjInstance)value).ID) ;                         
@@ -1171,7 +1170,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         get
         { 
             MalibuSrv.DocObjInstance dc=GetReferenceValue("rf_PersonRegLGID") ; 
-            return new PersonRegLG(dc.DocObjSet, dc.DataRow) ; 
+            return dc == null ? null : new PersonRegLG(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
             SetFieldValue("rf_PersonRegLGID",((MalibuSrv.DocObjInstance)value).ID) ;                         

@@ -51,7 +51,7 @@ namespace OMS
 				// referenced document's set and row. The result is a new object each time, so
 				// compare by ID, not by reference.
 				DocObjInstance doc = GetReferenceValue("rf_LPUID");
-				return new LPU(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new LPU(doc.DocObjSet, doc.DataRow);
 			} 
 			// The typed setter writes only the ID column, while the untyped setter below passes
 			// the whole instance to SetReferenceValue. Both target the same column, so either one
@@ -110,7 +110,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_MNNameID");
-				return new MNName(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new MNName(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_MNNameID", value.ID); }
 		}
@@ -199,7 +199,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_PersonID");
-				return new Person(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new Person(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_PersonID", value.ID); }
 		}
@@ -221,7 +221,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_KATLID");
-				return new KATL(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new KATL(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_KATLID", value.ID); }
 		}
@@ -243,7 +243,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_MKBID");
-				return new MKB(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new MKB(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_MKBID", value.ID); }
 		}
@@ -265,7 +265,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_DOCTORID");
-				return new DOCTOR(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new DOCTOR(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_DOCTORID", value.ID); }
 		}
@@ -332,7 +332,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_FinlID");
-				return new Finl(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new Finl(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_FinlID", value.ID); }
 		}
@@ -361,7 +361,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_PeriodID");
-				return new Period(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new Period(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_PeriodID", value.ID); }
 		}
@@ -390,7 +390,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_PR_LRID");
-				return new PR_LR(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new PR_LR(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_PR_LRID", value.ID); }
 		}
@@ -412,7 +412,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_RecipeDefinitionID");
-				return new RecipeDefinition(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new RecipeDefinition(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_RecipeDefinitionID", value.ID); }
 		}
@@ -434,7 +434,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_DPCPolyclinicRecipeReestrID");
-				return new DPCPolyclinicRecipeReestr(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new DPCPolyclinicRecipeReestr(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_DPCPolyclinicRecipeReestrID", value.ID); }
 		}
@@ -476,7 +476,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_StatusLPURecipe");
-				return new StatusLPURecipe(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new StatusLPURecipe(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_StatusLPURecipe", value.ID); }
 		}
@@ -625,7 +625,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_AccountID");
-				return new Account(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new Account(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_AccountID", value.ID); }
 		}
@@ -681,7 +681,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_LFID");
-				return new LF(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new LF(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_LFID", value.ID); }
 		}
@@ -703,7 +703,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_DLSID");
-				return new DLS(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new DLS(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_DLSID", value.ID); }
 		}
@@ -725,7 +725,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_PERSONDLOID");
-				return new PERSONDLO(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new PERSONDLO(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_PERSONDLOID", value.ID); }
 		}
@@ -764,7 +764,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance doc = GetReferenceValue("rf_LSID");
-				return new LS(doc.DocObjSet, doc.DataRow);
+				return doc == null ? null : new LS(doc.DocObjSet, doc.DataRow);
 			} 
 			set { SetFieldValue("rf_LSID", value.ID); }
 		}

@@ -106,7 +106,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_KATLID");
-			return new KATL(v.DocObjSet, v.DataRow);
+			return v == null ? null : new KATL(v.DocObjSet, v.DataRow);
 		}
 		// The setter stores the referenced ID directly in the column, not through
 		// SetReferenceValue as rf_KATLID does. A null value throws NullReferenceException before
@@ -136,7 +136,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_MKBID");
-			return new MKB(v.DocObjSet, v.DataRow);
+			return v == null ? null : new MKB(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_MKBID", value.ID); }
 	}
@@ -203,7 +203,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_FinlID");
-			return new Finl(v.DocObjSet, v.DataRow);
+			return v == null ? null : new Finl(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_FinlID", value.ID); }
 	}
@@ -234,7 +234,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_PeriodID");
-			return new Period(v.DocObjSet, v.DataRow);
+			return v == null ? null : new Period(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_PeriodID", value.ID); }
 	}
@@ -265,7 +265,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_PR_LRID");
-			return new PR_LR(v.DocObjSet, v.DataRow);
+			return v == null ? null : new PR_LR(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_PR_LRID", value.ID); }
 	}
@@ -301,7 +301,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_StatusLPURecipe");
-			return new StatusLPURecipe(v.DocObjSet, v.DataRow);
+			return v == null ? null : new StatusLPURecipe(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_StatusLPURecipe", value.ID); }
 	}
@@ -432,7 +432,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_AccountID");
-			return new Account(v.DocObjSet, v.DataRow);
+			return v == null ? null : new Account(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_AccountID", value.ID); }
 	}
@@ -487,7 +487,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_LFID");
-			return new LF(v.DocObjSet, v.DataRow);
+			return v == null ? null : new LF(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_LFID", value.ID); }
 	}
@@ -513,7 +513,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_DLSID");
-			return new DLS(v.DocObjSet, v.DataRow);
+			return v == null ? null : new DLS(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_DLSID", value.ID); }
 	}
@@ -539,7 +539,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_PersonRegLGID");
-			return new PersonRegLG(v.DocObjSet, v.DataRow);
+			return v == null ? null : new PersonRegLG(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_PersonRegLGID", value.ID); }
 	}
@@ -581,7 +581,7 @@ public class DPCPolyclinicRecipeRegionLg : MalibuSrv.DocObjInstance
 		get
 		{
 			MalibuSrv.DocObjInstance v = GetReferenceValue("rf_DPCPolyclinicRecipeReestrRegionLgID");
-			return new DPCPolyclinicRecipeReestrRegionLg(v.DocObjSet, v.DataRow);
+			return v == null ? null : new DPCPolyclinicRecipeReestrRegionLg(v.DocObjSet, v.DataRow);
 		}
 		set { SetFieldValue("rf_DPCPolyclinicRecipeReestrRegionLgID", value.ID); }
 	}

@@ -85,8 +85,8 @@ public class DpcLpuPharmacyRecipeReestr : DocObjInstance
 	/// </summary>
 	public LPU rf_LPUID_Typed
 	{
-		// Builds an LPU over the referenced row; this throws when no reference is set.
-		get { var t = GetReferenceValue("rf_LPUID"); return new LPU(t.DocObjSet, t.DataRow); }
+		// Builds an LPU over the referenced row, or gives null when no reference is set.
+		get { var t = GetReferenceValue("rf_LPUID"); return t == null ? null : new LPU(t.DocObjSet, t.DataRow); }
 		// Only the ID of the given LPU is written; a null value throws.
 		set { SetFieldValue("rf_LPUID", value.ID); }
 	}

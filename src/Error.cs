@@ -99,10 +99,9 @@ namespace OMS
 					public ExpertAlgorithm rf_ExpertAlgorithmID_Typed
 					{
 						get{
-								 // A missing algorithm reference makes this getter throw when it
-								 // reads obj.DocObjSet.
+								 // A missing algorithm reference gives null.
 								 DocObjInstance obj=base.GetReferenceValue("rf_ExpertAlgorithmID");
-							     return new ExpertAlgorithm(obj.DocObjSet,obj.DataRow);
+							     return obj == null ? null : new ExpertAlgorithm(obj.DocObjSet,obj.DataRow);
 							}
 						set{
 							   // This writes only the ID. A null value throws.

@@ -32,7 +32,7 @@ namespace OMS
 			{
 				DocObjInstance inst = GetReferenceValue("rf_KATLID");
 				// Each read builds a new KATL wrapper over the referenced row's set and DataRow.
-				return new KATL(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new KATL(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -82,7 +82,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_FinlID");
-				return new Finl(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new Finl(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -115,7 +115,7 @@ namespace OMS
 				DocObjInstance inst = GetReferenceValue("rf_PR_LRID");
 				// Shares the rf_PR_LRID column with rf_PR_LRID below. Each read wraps the
 				// referenced row anew.
-				return new PR_LR(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new PR_LR(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{

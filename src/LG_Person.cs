@@ -27,7 +27,7 @@ namespace OMS {
                 // Both typed references wrap the referenced record's own set and row, so changes
                 // reach that record.
                 DocObjInstance ret = base.GetReferenceValue("rf_PersonID");
-                return new Person(ret.DocObjSet, ret.DataRow);
+                return ret == null ? null : new Person(ret.DocObjSet, ret.DataRow);
             }
             set {
                 // Only the ID is stored, so the assigned person must already have an ID.
@@ -51,7 +51,7 @@ namespace OMS {
         public KATL rf_KATLID_Typed {
             get {
                 DocObjInstance ret = base.GetReferenceValue("rf_KATLID");
-                return new KATL(ret.DocObjSet, ret.DataRow);
+                return ret == null ? null : new KATL(ret.DocObjSet, ret.DataRow);
             }
             set {
                 base.SetFieldValue("rf_KATLID", value.ID);

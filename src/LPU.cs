@@ -41,11 +41,10 @@ namespace OMS
 					public OKATO rf_OKATOID_Typed
 					{
 						get{
-								 // The typed getter wraps the reference in OKATO. If
-								 // GetReferenceValue returns null, the property throws when it
-								 // reads obj.DocObjSet.
+								 // The typed getter wraps the reference in OKATO, or returns
+								 // null when GetReferenceValue does.
 								 DocObjInstance obj=base.GetReferenceValue("rf_OKATOID");
-							     return new OKATO(obj.DocObjSet,obj.DataRow);
+							     return obj == null ? null : new OKATO(obj.DocObjSet,obj.DataRow);
 							}
 						set{
 							   // This setter writes only the ID into the field, whereas the
@@ -442,10 +441,9 @@ namespace OMS
 					public Organisation rf_OrganisationID_Typed
 					{
 						get{
-								 // As with rf_OKATOID_Typed, a missing reference makes this getter
-								 // throw.
+								 // As with rf_OKATOID_Typed, a missing reference gives null.
 								 DocObjInstance obj=base.GetReferenceValue("rf_OrganisationID");
-							     return new Organisation(obj.DocObjSet,obj.DataRow);
+							     return obj == null ? null : new Organisation(obj.DocObjSet,obj.DataRow);
 							}
 						set{
 							   // A null Organisation throws when value.ID is read.

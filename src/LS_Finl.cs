@@ -31,8 +31,8 @@ namespace OMS
 		get
 		{
 			DocObjInstance r = GetReferenceValue("rf_LSID");
-			// Throws if rf_LSID has no reference and r is null.
-			return new LS(r.DocObjSet, r.DataRow);
+			// Null if rf_LSID has no reference.
+			return r == null ? null : new LS(r.DocObjSet, r.DataRow);
 		}
 		set
 		{
@@ -76,8 +76,8 @@ namespace OMS
 		get
 		{
 			DocObjInstance r = GetReferenceValue("rf_FinlID");
-			// Throws if rf_FinlID has no reference.
-			return new Finl(r.DocObjSet, r.DataRow);
+			// Null if rf_FinlID has no reference.
+			return r == null ? null : new Finl(r.DocObjSet, r.DataRow);
 		}
 		set
 		{

@@ -143,9 +143,8 @@ namespace OMS
 		/// <value>Ссылка на СМО</value>
 		public SMO rf_SMOID_Typed
 		{
-			// GetReferenceValue is dereferenced without a check, so an unset reference throws
-			// NullReferenceException. A new SMO wrapper is built on every read.
-			get {MalibuSrv.DocObjInstance reference = GetReferenceValue("rf_SMOID"); return new SMO(reference.DocObjSet, reference.DataRow);}
+			// An unset reference gives null. A new SMO wrapper is built on every read.
+			get {MalibuSrv.DocObjInstance reference = GetReferenceValue("rf_SMOID"); return reference == null ? null : new SMO(reference.DocObjSet, reference.DataRow);}
 			// Only the ID is written, through SetFieldValue rather than SetReferenceValue. A null
 			// value throws on value.ID.
 			set {SetFieldValue("rf_SMOID", value.ID);}

@@ -31,11 +31,10 @@ namespace OMS
 		{
 			get
 			{
-				// If no reference is returned, reading obj.DocObjSet throws
-				// NullReferenceException.
+				// If no reference is returned, the getter returns null.
 				DocObjInstance obj = GetReferenceValue("rf_LPUID");
 				// Each read builds a new LPU wrapper, so two reads never return the same object.
-				return new LPU(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new LPU(obj.DocObjSet, obj.DataRow);
 			}
 			set
 			{

@@ -140,7 +140,7 @@ public MalibuSrv.DocObjInstance rf_BILLID
 public OMS.Bills rf_BILLID_Typed{
      get{
           MalibuSrv.DocObjInstance docObj=GetReferenceValue("rf_BILLID");
-          return new OMS.Bills(docObj.DocObjSet,docObj.DataRow);
+          return docObj == null ? null : new OMS.Bills(docObj.DocObjSet,docObj.DataRow);
       }
       // The typed setter stores only the ID of the given object as a plain field value, while the
       // untyped rf_BILLID setter goes through SetReferenceValue. A null value throws
@@ -170,7 +170,7 @@ public MalibuSrv.DocObjInstance rf_RECIPEID
 public OMS.PharmacyRecipe rf_RECIPEID_Typed{
      get{
           MalibuSrv.DocObjInstance docObj=GetReferenceValue("rf_RECIPEID");
-          return new OMS.PharmacyRecipe(docObj.DocObjSet,docObj.DataRow);
+          return docObj == null ? null : new OMS.PharmacyRecipe(docObj.DocObjSet,docObj.DataRow);
       }
       set { SetFieldValue("rf_RECIPEID",value.ID); }
 }
@@ -188,7 +188,7 @@ public MalibuSrv.DocObjInstance rf_STOREID
 public OMS.Store rf_STOREID_Typed{
      get{
           MalibuSrv.DocObjInstance docObj=GetReferenceValue("rf_STOREID");
-          return new OMS.Store(docObj.DocObjSet,docObj.DataRow);
+          return docObj == null ? null : new OMS.Store(docObj.DocObjSet,docObj.DataRow);
       }
       set { SetFieldValue("rf_STOREID",value.ID); }
 }
@@ -206,7 +206,7 @@ public MalibuSrv.DocObjInstance rf_CLSID
 public OMS.CLS rf_CLSID_Typed{
      get{
           MalibuSrv.DocObjInstance docObj=GetReferenceValue("rf_CLSID");
-          return new OMS.CLS(docObj.DocObjSet,docObj.DataRow);
+          return docObj == null ? null : new OMS.CLS(docObj.DocObjSet,docObj.DataRow);
       }
       set { SetFieldValue("rf_CLSID",value.ID); }
 }
@@ -315,7 +315,7 @@ public MalibuSrv.DocObjInstance rf_StoredLSID
 public OMS.StoredLS rf_StoredLSID_Typed{
      get{
           MalibuSrv.DocObjInstance docObj=GetReferenceValue("rf_StoredLSID");
-          return new OMS.StoredLS(docObj.DocObjSet,docObj.DataRow);
+          return docObj == null ? null : new OMS.StoredLS(docObj.DocObjSet,docObj.DataRow);
       }
       set { SetFieldValue("rf_StoredLSID",value.ID); }
 }
@@ -405,7 +405,7 @@ public OMS.FinlEnum rf_FinlID_Enum{
 public OMS.Finl rf_FinlID_Typed{
      get{
           MalibuSrv.DocObjInstance docObj=GetReferenceValue("rf_FinlID");
-          return new OMS.Finl(docObj.DocObjSet,docObj.DataRow);
+          return docObj == null ? null : new OMS.Finl(docObj.DocObjSet,docObj.DataRow);
       }
       set { SetFieldValue("rf_FinlID",value.ID); }
 }

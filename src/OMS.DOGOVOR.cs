@@ -30,10 +30,10 @@ namespace OMS
 		{
 			get 
 			{
-				// With no referenced object, obj is null and reading its DocObjSet throws.
+				// With no referenced object, obj is null and so is the result.
 				DocObjInstance obj = GetReferenceValue("rf_LPUID");
 				// Rewraps the referenced row as LPU; the row must really belong to that type.
-				return new OMS.LPU(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new OMS.LPU(obj.DocObjSet, obj.DataRow);
 			}
 			set 
 			{
@@ -58,7 +58,7 @@ namespace OMS
 			get 
 			{
 				DocObjInstance obj = GetReferenceValue("rf_SMOID");
-				return new OMS.SMO(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new OMS.SMO(obj.DocObjSet, obj.DataRow);
 			}
 			set 
 			{
@@ -99,9 +99,9 @@ namespace OMS
 		{
 			get 
 			{
-				// A missing contract type makes obj null and throws on the next line.
+				// A missing contract type makes obj null, and null is returned.
 				DocObjInstance obj = GetReferenceValue("rf_TYPEDOGID");
-				return new OMS.TYPEDOG(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new OMS.TYPEDOG(obj.DocObjSet, obj.DataRow);
 			}
 			set 
 			{

@@ -614,9 +614,8 @@ namespace OMS
 			get
 			{
 				DocObjInstance obj = base.GetReferenceValue( "rf_TenderTypeID" );
-				// If the reference is empty and GetReferenceValue returns null, this line throws
-				// rather than returning null.
-				return new TenderType(obj.DocObjSet,obj.DataRow);
+				// If the reference is empty and GetReferenceValue returns null, so does this getter.
+				return obj == null ? null : new TenderType(obj.DocObjSet,obj.DataRow);
 			}
 			// Stores only the ID of the given record; a null value throws when value.ID is read.
 			set { base.SetFieldValue( "rf_TenderTypeID", value.ID ); }
@@ -665,8 +664,8 @@ namespace OMS
 			get
 			{
 				DocObjInstance obj = base.GetReferenceValue( "rf_SFOID" );
-				// Throws when the reference is empty and GetReferenceValue returns null.
-				return new SFO(obj.DocObjSet,obj.DataRow);
+				// Null when the reference is empty and GetReferenceValue returns null.
+				return obj == null ? null : new SFO(obj.DocObjSet,obj.DataRow);
 			}
 			// Writes only the ID of the given record; null throws.
 			set { base.SetFieldValue( "rf_SFOID", value.ID ); }
@@ -724,8 +723,8 @@ namespace OMS
 			{
 				DocObjInstance obj = base.GetReferenceValue( "rf_FinlID" );
 				// Wraps the referenced record's own set and row in a Finl; if GetReferenceValue
-				// returns null for an empty reference, reading obj.DocObjSet throws.
-				return new Finl(obj.DocObjSet,obj.DataRow);
+				// returns null for an empty reference, so does this getter.
+				return obj == null ? null : new Finl(obj.DocObjSet,obj.DataRow);
 			}
 			// Writes the raw ID of the given record into the field instead of going through
 			// SetReferenceValue; passing null throws when value.ID is read.

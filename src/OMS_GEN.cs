@@ -145,7 +145,7 @@ namespace OMS
         public  MNName rf_MNNameID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_MNNameID");
-                return new MNName(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new MNName(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_MNNameID", value.ID); }
         }
@@ -238,7 +238,7 @@ namespace OMS
         public  TRName rf_TRNameID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_TRNameID");
-                return new TRName(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new TRName(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_TRNameID", value.ID); }
         }
@@ -261,7 +261,7 @@ namespace OMS
         public  LF rf_LFID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_LFID");
-                return new LF(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new LF(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_LFID", value.ID); }
         }
@@ -284,7 +284,7 @@ namespace OMS
         public  DLS rf_DLSID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_DLSID");
-                return new DLS(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new DLS(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_DLSID", value.ID); }
         }
@@ -307,7 +307,7 @@ namespace OMS
         public  VLF rf_VLFID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_VLFID");
-                return new VLF(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new VLF(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_VLFID", value.ID); }
         }
@@ -330,7 +330,7 @@ namespace OMS
         public  MLF rf_MLFID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_MLFID");
-                return new MLF(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new MLF(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_MLFID", value.ID); }
         }
@@ -353,7 +353,7 @@ namespace OMS
         public  FARG rf_FARGID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_FARGID");
-                return new FARG(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new FARG(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_FARGID", value.ID); }
         }
@@ -376,7 +376,7 @@ namespace OMS
         public  SRP rf_SRPID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_SRPID");
-                return new SRP(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new SRP(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_SRPID", value.ID); }
         }
@@ -407,7 +407,7 @@ namespace OMS
         public  Spec rf_SpecID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_SpecID");
-                return new Spec(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new Spec(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_SpecID", value.ID); }
         }
@@ -448,7 +448,7 @@ namespace OMS
         public NarcType rf_NarcTypeID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_NarcTypeID");
-                return new NarcType(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new NarcType(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_NarcTypeID", value.ID); }
         }
@@ -577,7 +577,7 @@ namespace OMS
         public  Recipe rf_RecipeID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_RecipeID");
-                return new Recipe(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new Recipe(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_RecipeID", value.ID); }
         }
@@ -600,7 +600,7 @@ namespace OMS
         public  Error rf_ErrorID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_ErrorID");
-                return new Error(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new Error(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_ErrorID", value.ID); }
         }
@@ -631,7 +631,7 @@ namespace OMS
         public  ReestrExpert rf_ReestrExpertID_Typed {
             get { 
                 DocObjInstance inst_ = GetReferenceValue("rf_ReestrExpertID");
-                return new ReestrExpert(inst_.DocObjSet, inst_.DataRow);
+                return inst_ == null ? null : new ReestrExpert(inst_.DocObjSet, inst_.DataRow);
             }
             set { SetFieldValue("rf_ReestrExpertID", value.ID); }
         }

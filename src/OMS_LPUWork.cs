@@ -27,14 +27,14 @@ namespace OMS
 	
 		/// <summary>
 		/// Typed view of the same reference. Each get builds a new OKATO over the referenced row's
-		/// set and row. If the reference is null, reading d.DocObjSet throws.
+		/// set and row. If the reference is null, the getter returns null.
 		/// </summary>
 		public OKATO rf_OKATOID_Typed
 		{
 			get
 			{
 				DocObjInstance d= (DocObjInstance)this.GetReferenceValue("rf_OKATOID");
-				return new OKATO(d.DocObjSet, d.DataRow);
+				return d == null ? null : new OKATO(d.DocObjSet, d.DataRow);
 			}
 			set
 			{

@@ -97,15 +97,14 @@ namespace OMS
 
 		/// <summary>
 		/// Typed view of rf_LPUID, built on the set and row of the referenced object. When the
-		/// reference is empty and GetReferenceValue gives null, reading doi.DocObjSet throws
-		/// NullReferenceException.
+		/// reference is empty and GetReferenceValue gives null, this gives null too.
 		/// </summary>
 		public LPU rf_LPUID_Typed
 		{
 			get
 			{
 				DocObjInstance doi = GetReferenceValue("rf_LPUID");
-				return new LPU(doi.DocObjSet, doi.DataRow);
+				return doi == null ? null : new LPU(doi.DocObjSet, doi.DataRow);
 			}
 			// Writes only the ID into the field and does not call SetReferenceValue as rf_LPUID
 			// does. Passing null throws before anything is written.
@@ -479,15 +478,14 @@ namespace OMS
 		}
 
 		/// <summary>
-		/// Typed view of rf_LPUID. An empty reference makes the getter throw
-		/// NullReferenceException.
+		/// Typed view of rf_LPUID. An empty reference gives null.
 		/// </summary>
 		public LPU rf_LPUID_Typed
 		{
 			get
 			{
 				DocObjInstance doi = GetReferenceValue("rf_LPUID");
-				return new LPU(doi.DocObjSet, doi.DataRow);
+				return doi == null ? null : new LPU(doi.DocObjSet, doi.DataRow);
 			}
 			// Stores value.ID directly in the field, and a null value throws. Use rf_LPUID to set
 			// the reference through SetReferenceValue.
@@ -574,29 +572,28 @@ namespace OMS
 		}
 
 		/// <summary>
-		/// Typed view of the person reference. It throws NullReferenceException when the reference
-		/// is empty.
+		/// Typed view of the person reference. It gives null when the reference is empty.
 		/// </summary>
 		public PersonRegLG rf_PersonREGLGID_Typed
 		{
 			get
 			{
 				DocObjInstance doi = GetReferenceValue("rf_PersonREGLGID");
-				return new PersonRegLG(doi.DocObjSet, doi.DataRow);
+				return doi == null ? null : new PersonRegLG(doi.DocObjSet, doi.DataRow);
 			}
 			// Stores the person's ID directly in the field, and a null value throws.
 			set{ SetFieldValue("rf_PersonREGLGID", value.ID); }
 		}
 		/// <summary>
-		/// Typed view of the benefit category reference. It throws NullReferenceException when the
-		/// reference is empty.
+		/// Typed view of the benefit category reference. It gives null when the reference is
+		/// empty.
 		/// </summary>
 		public KATL rf_KATLID_Typed
 		{
 			get
 			{
 				DocObjInstance doi = GetReferenceValue("rf_KATLID");
-				return new KATL(doi.DocObjSet, doi.DataRow);
+				return doi == null ? null : new KATL(doi.DocObjSet, doi.DataRow);
 			}
 			// Stores the category's ID directly in the field, and a null value throws.
 			set{ SetFieldValue("rf_KATLID", value.ID); }

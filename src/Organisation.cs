@@ -154,8 +154,8 @@ namespace OMS
         public OKATO rf_OKATOID_Typed
         {
             // Wraps the referenced row as OKATO; if GetReferenceValue returns null for an empty
-            // reference, ins.DocObjSet throws NullReferenceException.
-            get{DocObjInstance ins = GetReferenceValue("rf_OKATOID");return new OKATO(ins.DocObjSet,ins.DataRow);}
+            // reference, so does this getter.
+            get{DocObjInstance ins = GetReferenceValue("rf_OKATOID");return ins == null ? null : new OKATO(ins.DocObjSet,ins.DataRow);}
             // Writes only the referenced ID into the field, unlike rf_OKATOID's setter which goes
             // through SetReferenceValue.
             set{SetFieldValue("rf_OKATOID",value.ID);}
@@ -178,9 +178,8 @@ namespace OMS
         /// </summary>
         public OKVED rf_OKVEDID_Typed
         {
-            // Same pattern as rf_OKATOID_Typed: an empty reference makes ins null and the getter
-            // throws.
-            get{DocObjInstance ins = GetReferenceValue("rf_OKVEDID");return new OKVED(ins.DocObjSet,ins.DataRow);}
+            // Same pattern as rf_OKATOID_Typed: an empty reference gives null.
+            get{DocObjInstance ins = GetReferenceValue("rf_OKVEDID");return ins == null ? null : new OKVED(ins.DocObjSet,ins.DataRow);}
             // A null value throws on value.ID before anything is written.
             set{SetFieldValue("rf_OKVEDID",value.ID);}
         }

@@ -33,9 +33,9 @@ namespace OMS
 		{
 			get
 			{
-				// If no drug is referenced, the next line throws NullReferenceException.
+				// If no drug is referenced, this returns null.
 				DocObjInstance doc = GetReferenceValue("rf_LSID");
-						return new LS(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new LS(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{
@@ -165,9 +165,9 @@ namespace OMS
 		{
 			get
 			{
-				// A null reference makes the next line throw NullReferenceException.
+				// A null reference gives null.
 				DocObjInstance doc = GetReferenceValue("rf_CLSID");
-						return new CLS(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new CLS(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{
@@ -201,9 +201,9 @@ namespace OMS
 		{
 			get
 			{
-				// An empty mark-up reference gives a null here, and the next line then throws.
+				// An empty mark-up reference gives null.
 				DocObjInstance doc = GetReferenceValue("rf_STNID");
-						return new STN(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new STN(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{

@@ -171,11 +171,10 @@ namespace OMS
 		{
 			get
 			{
-				// An empty category reference gives a null here, and the next line then throws
-				// NullReferenceException.
+				// An empty category reference gives null.
 				DocObjInstance doc = GetReferenceValue("rf_KATLID");
 						// Builds a fresh KATL wrapper over the referenced row on every read.
-						return new KATL(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new KATL(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{
@@ -247,10 +246,9 @@ namespace OMS
 		{
 			get
 			{
-				// Throws NullReferenceException on the next line if no document type is
-				// referenced.
+				// Null if no document type is referenced.
 				DocObjInstance doc = GetReferenceValue("rf_TYPEDOCID");
-						return new TYPEDOC(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new TYPEDOC(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{
@@ -288,7 +286,7 @@ namespace OMS
 				// Swapping their names mixes up the insurance territory and the registration
 				// territory.
 				DocObjInstance doc = GetReferenceValue("rf_OMS_OKATOID");
-						return new OKATO(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new OKATO(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{
@@ -322,9 +320,9 @@ namespace OMS
 		{
 			get
 			{
-				// A null reference makes the next line throw NullReferenceException.
+				// A null reference gives null.
 				DocObjInstance doc = GetReferenceValue("rf_SMOID");
-						return new SMO(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new SMO(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{
@@ -361,7 +359,7 @@ namespace OMS
 				// Same wrapping as rf_OMS_OKATOID_Typed, but it reads the registration territory
 				// field.
 				DocObjInstance doc = GetReferenceValue("rf_REG_OKATOID");
-						return new OKATO(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new OKATO(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{

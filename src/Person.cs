@@ -156,10 +156,9 @@ namespace OMS
         {
             get
             {
-                // Same null rule as the other typed getters: an unset rf_TYPEDOCID throws when its
-                // DocObjSet is read.
+                // Same null rule as the other typed getters: an unset rf_TYPEDOCID gives null.
                 DocObjInstance instance = GetReferenceValue("rf_TYPEDOCID");
-                return new TYPEDOC(instance.DocObjSet, instance.DataRow);
+                return instance == null ? null : new TYPEDOC(instance.DocObjSet, instance.DataRow);
             }
             // Writes the referenced ID straight into the field; rf_TYPEDOCID's setter goes through
             // SetReferenceValue with the whole instance.
@@ -205,7 +204,7 @@ namespace OMS
             get
             {
                 DocObjInstance instance = GetReferenceValue("rf_SMOID");
-                return new SMO(instance.DocObjSet, instance.DataRow);
+                return instance == null ? null : new SMO(instance.DocObjSet, instance.DataRow);
             }
             set { SetFieldValue("rf_SMOID", value.ID); }
         }
@@ -289,7 +288,7 @@ namespace OMS
             get
             {
                 DocObjInstance instance = GetReferenceValue("rf_OKATO_OMS_ID");
-                return new OKATO(instance.DocObjSet, instance.DataRow);
+                return instance == null ? null : new OKATO(instance.DocObjSet, instance.DataRow);
             }
             set { SetFieldValue("rf_OKATO_OMS_ID", value.ID); }
         }
@@ -311,7 +310,7 @@ namespace OMS
             get
             {
                 DocObjInstance instance = GetReferenceValue("rf_OKATO_EDV_ID");
-                return new OKATO(instance.DocObjSet, instance.DataRow);
+                return instance == null ? null : new OKATO(instance.DocObjSet, instance.DataRow);
             }
             set { SetFieldValue("rf_OKATO_EDV_ID", value.ID); }
         }

@@ -31,10 +31,9 @@ namespace OMS
 		{
 			get
 			{
-				// Rewraps the untyped reference as Person; an unset reference fails on refVal
-				// here.
+				// Rewraps the untyped reference as Person; an unset reference gives null.
 				MalibuSrv.DocObjInstance refVal = this.GetReferenceValue("rf_PersonID");
-				return new Person(refVal.DocObjSet, refVal.DataRow);
+				return refVal == null ? null : new Person(refVal.DocObjSet, refVal.DataRow);
 			}
 			// Stores only the ID of the given Person, so null throws and no other field of it is
 			// saved.
@@ -77,7 +76,7 @@ namespace OMS
 				MalibuSrv.DocObjInstance refVal = this.GetReferenceValue("rf_UchastokID");
 				// Same rewrap pattern for the district; the district row's own set is reused, not
 				// this card's set.
-				return new Uchastok(refVal.DocObjSet, refVal.DataRow);
+				return refVal == null ? null : new Uchastok(refVal.DocObjSet, refVal.DataRow);
 			}
 			set { this.SetFieldValue("rf_UchastokID", value.ID); }
 		}
@@ -100,7 +99,7 @@ namespace OMS
 			get
 			{
 				MalibuSrv.DocObjInstance refVal = this.GetReferenceValue("rf_PersonDLOID");
-				return new PERSONDLO(refVal.DocObjSet, refVal.DataRow);
+				return refVal == null ? null : new PERSONDLO(refVal.DocObjSet, refVal.DataRow);
 			}
 			// Writes the ID directly, bypassing SetReferenceValue used by the untyped setter.
 			set { this.SetFieldValue("rf_PersonDLOID", value.ID); }

@@ -189,15 +189,14 @@ public class PersonRegLG : MalibuSrv.DocObjInstance
     }
     
     /// <summary>
-    /// Typed wrapper over the same reference as rf_TYPEDOCID. The getter dereferences the result
-    /// immediately, so an unset reference throws NullReferenceException rather than returning null.
+    /// Typed wrapper over the same reference as rf_TYPEDOCID. An unset reference gives null.
     /// </summary>
     public OMS.TYPEDOC rf_TYPEDOCID_Typed 
     {
         get 
         {
             MalibuSrv.DocObjInstance obj = GetReferenceValue("rf_TYPEDOCID");
-            return new OMS.TYPEDOC(obj.DocObjSet, obj.DataRow);
+            return obj == null ? null : new OMS.TYPEDOC(obj.DocObjSet, obj.DataRow);
         }
         set 
         {
@@ -259,7 +258,7 @@ public class PersonRegLG : MalibuSrv.DocObjInstance
         get 
         {
             MalibuSrv.DocObjInstance obj = GetReferenceValue("rf_SMOID");
-            return new OMS.SMO(obj.DocObjSet, obj.DataRow);
+            return obj == null ? null : new OMS.SMO(obj.DocObjSet, obj.DataRow);
         }
         set 
         {
@@ -354,7 +353,7 @@ public class PersonRegLG : MalibuSrv.DocObjInstance
         get 
         {
             MalibuSrv.DocObjInstance obj = GetReferenceValue("rf_OKATO_OMS_ID");
-            return new OMS.OKATO(obj.DocObjSet, obj.DataRow);
+            return obj == null ? null : new OMS.OKATO(obj.DocObjSet, obj.DataRow);
         }
         set 
         {
@@ -384,7 +383,7 @@ public class PersonRegLG : MalibuSrv.DocObjInstance
         get 
         {
             MalibuSrv.DocObjInstance obj = GetReferenceValue("rf_OKATO_EDV_ID");
-            return new OMS.OKATO(obj.DocObjSet, obj.DataRow);
+            return obj == null ? null : new OMS.OKATO(obj.DocObjSet, obj.DataRow);
         }
         set 
         {

@@ -218,12 +218,11 @@ namespace OMS
 		{
 			get
 			{
-				// If no reference is returned, reading obj.DocObjSet throws
-				// NullReferenceException.
+				// If no reference is returned, the getter returns null.
 				DocObjInstance obj = GetReferenceValue("rf_TYPEDOCID");
 				// Each read builds a new TYPEDOC wrapper, so two reads never return the same
 				// object.
-				return new TYPEDOC(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new TYPEDOC(obj.DocObjSet, obj.DataRow);
 			}
 			set
 			{
@@ -290,10 +289,9 @@ namespace OMS
 		{
 			get
 			{
-				// If no reference is returned, reading obj.DocObjSet throws
-				// NullReferenceException.
+				// If no reference is returned, the getter returns null.
 				DocObjInstance obj = GetReferenceValue("rf_SMOID");
-				return new SMO(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new SMO(obj.DocObjSet, obj.DataRow);
 			}
 			set
 			{
@@ -406,10 +404,9 @@ namespace OMS
 		{
 			get
 			{
-				// If no reference is returned, reading obj.DocObjSet throws
-				// NullReferenceException.
+				// If no reference is returned, the getter returns null.
 				DocObjInstance obj = GetReferenceValue("rf_OKATO_OMS_ID");
-				return new OKATO(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new OKATO(obj.DocObjSet, obj.DataRow);
 			}
 			set
 			{
@@ -444,7 +441,7 @@ namespace OMS
 				// Same OKATO type as rf_OKATO_OMS_ID_Typed but a separate field,
 				// "rf_OKATO_EDV_ID".
 				DocObjInstance obj = GetReferenceValue("rf_OKATO_EDV_ID");
-				return new OKATO(obj.DocObjSet, obj.DataRow);
+				return obj == null ? null : new OKATO(obj.DocObjSet, obj.DataRow);
 			}
 			set
 			{

@@ -37,12 +37,12 @@ namespace OMS
 		#region Fields
 		/// <summary>
 		/// Each _Typed getter wraps the referenced record in a new object on every call; two reads
-		/// give two separate wrappers over the same row. If GetReferenceValue returns null, reading
-		/// inst.DocObjSet throws a NullReferenceException.
+		/// give two separate wrappers over the same row. If GetReferenceValue returns null, they
+		/// return null.
 		/// </summary>
 		public LPU rf_LPUID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_LPUID" ); return new LPU( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_LPUID" ); return inst == null ? null : new LPU( inst.DocObjSet, inst.DataRow ); }
 			// The _Typed setters write only the ID into the reference column with SetFieldValue,
 			// whereas the untyped setter below goes through SetReferenceValue with the whole
 			// object. A null value throws on value.ID.
@@ -131,7 +131,7 @@ namespace OMS
 
 		public Person rf_PersonID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_PersonID" ); return new Person( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_PersonID" ); return inst == null ? null : new Person( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_PersonID", value.ID ); }
 		}		
 		
@@ -144,7 +144,7 @@ namespace OMS
 
 		public MKB rf_MKBID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_MKBID" ); return new MKB( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_MKBID" ); return inst == null ? null : new MKB( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_MKBID", value.ID ); }
 		}	
 		
@@ -157,7 +157,7 @@ namespace OMS
 
 		public DOCTOR rf_DOCTORID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_DOCTORID" ); return new DOCTOR( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_DOCTORID" ); return inst == null ? null : new DOCTOR( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_DOCTORID", value.ID ); }
 		}	
 		
@@ -188,7 +188,7 @@ namespace OMS
 
 		public Finl rf_FinlID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_FinlID" ); return new Finl( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_FinlID" ); return inst == null ? null : new Finl( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_FinlID", value.ID ); }
 		}	
 		
@@ -210,7 +210,7 @@ namespace OMS
 
 		public PR_LR rf_PR_LRID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_PR_LRID" ); return new PR_LR( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_PR_LRID" ); return inst == null ? null : new PR_LR( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_PR_LRID", value.ID ); }
 		}	
 		
@@ -232,7 +232,7 @@ namespace OMS
 
 		public Period rf_PeriodID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_PeriodID" ); return new Period( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_PeriodID" ); return inst == null ? null : new Period( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_PeriodID", value.ID ); }
 		}	
 		
@@ -245,7 +245,7 @@ namespace OMS
 
 		public MNName rf_MNNameID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_MNNameID" ); return new MNName( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_MNNameID" ); return inst == null ? null : new MNName( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_MNNameID", value.ID ); }
 		}	
 		
@@ -278,7 +278,7 @@ namespace OMS
 
 		public RecipeDefinition rf_RecipeDefinitionID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_RecipeDefinitionID" ); return new RecipeDefinition( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_RecipeDefinitionID" ); return inst == null ? null : new RecipeDefinition( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_RecipeDefinitionID", value.ID ); }
 		}	
 		
@@ -291,7 +291,7 @@ namespace OMS
 
 		public ARecipe_Reestr rf_ARecipe_ReestrID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_ARecipe_ReestrID" ); return new ARecipe_Reestr( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_ARecipe_ReestrID" ); return inst == null ? null : new ARecipe_Reestr( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_ARecipe_ReestrID", value.ID ); }
 		}	
 		
@@ -304,7 +304,7 @@ namespace OMS
 
 		public SFO rf_SFOID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_SFOID" ); return new SFO( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_SFOID" ); return inst == null ? null : new SFO( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_SFOID", value.ID ); }
 		}	
 		
@@ -317,7 +317,7 @@ namespace OMS
 
 		public LS rf_LSID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_LSID" ); return new LS( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_LSID" ); return inst == null ? null : new LS( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_LSID", value.ID ); }
 		}	
 		
@@ -337,7 +337,7 @@ namespace OMS
 
 		public APU rf_APUID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_APUID" ); return new APU( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_APUID" ); return inst == null ? null : new APU( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_APUID", value.ID ); }
 		}	
 		
@@ -350,7 +350,7 @@ namespace OMS
 
 		public KATL rf_KATLID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_KATLID" ); return new KATL( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_KATLID" ); return inst == null ? null : new KATL( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_KATLID", value.ID ); }
 		}	
 		
@@ -363,7 +363,7 @@ namespace OMS
 
 		public CLS rf_CLSID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_CLSID" ); return new CLS( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_CLSID" ); return inst == null ? null : new CLS( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_CLSID", value.ID ); }
 		}	
 		
@@ -457,7 +457,7 @@ namespace OMS
 
 		public TRName rf_TRNameID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_TRNameID" ); return new TRName( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_TRNameID" ); return inst == null ? null : new TRName( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_TRNameID", value.ID ); }
 		}	
 		
@@ -470,7 +470,7 @@ namespace OMS
 
 		public LF rf_LFID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_LFID" ); return new LF( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_LFID" ); return inst == null ? null : new LF( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_LFID", value.ID ); }
 		}	
 		
@@ -483,7 +483,7 @@ namespace OMS
 
 		public DLS rf_DLSID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_DLSID" ); return new DLS( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_DLSID" ); return inst == null ? null : new DLS( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_DLSID", value.ID ); }
 		}	
 		
@@ -496,7 +496,7 @@ namespace OMS
 
 		public PERSONDLO rf_PERSONDLOID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_PERSONDLOID" ); return new PERSONDLO( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_PERSONDLOID" ); return inst == null ? null : new PERSONDLO( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_PERSONDLOID", value.ID ); }
 		}	
 		
@@ -535,7 +535,7 @@ namespace OMS
 
 		public Tender rf_TenderID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_TenderID" ); return new Tender( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_TenderID" ); return inst == null ? null : new Tender( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_TenderID", value.ID ); }
 		}	
 		
@@ -548,7 +548,7 @@ namespace OMS
 
 		public PersonRegLG rf_PersonRegLGID_Typed
 		{
-			get { DocObjInstance inst = GetReferenceValue( "rf_PersonRegLGID" ); return new PersonRegLG( inst.DocObjSet, inst.DataRow ); }
+			get { DocObjInstance inst = GetReferenceValue( "rf_PersonRegLGID" ); return inst == null ? null : new PersonRegLG( inst.DocObjSet, inst.DataRow ); }
 			set { SetFieldValue( "rf_PersonRegLGID", value.ID ); }
 		}	
 		

@@ -35,7 +35,7 @@ namespace OMS
 				// The typed view builds a new OKATO wrapper over the same set and row on every
 				// read, so no state is kept between reads.
 				DocObjInstance inst = GetReferenceValue("rf_OKATOID");
-				return new OKATO(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new OKATO(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -181,7 +181,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_MKBID");
-				return new MKB(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new MKB(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -211,7 +211,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_MNNameID");
-				return new MNName(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new MNName(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -273,7 +273,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_SFOID");
-				return new SFO(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new SFO(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -318,7 +318,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_LSID");
-				return new LS(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new LS(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -385,7 +385,7 @@ namespace OMS
 				DocObjInstance inst = GetReferenceValue("rf_PR_LRID");
 				// Shares the rf_PR_LRID column with the enum view above. A change through either
 				// view shows in the other.
-				return new PR_LR(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new PR_LR(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -450,7 +450,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_FinlID");
-				return new Finl(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new Finl(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -481,7 +481,7 @@ namespace OMS
 			{
 				DocObjInstance inst = GetReferenceValue("rf_RecipeDefinitionID");
 				// Each read wraps the referenced row in a fresh RecipeDefinition instance.
-				return new RecipeDefinition(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new RecipeDefinition(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{
@@ -511,7 +511,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance inst = GetReferenceValue("rf_TenderID");
-				return new Tender(inst.DocObjSet, inst.DataRow);
+				return inst == null ? null : new Tender(inst.DocObjSet, inst.DataRow);
 			}
 			set
 			{

@@ -61,7 +61,7 @@ public class PolyclinicRecipe : DocObjInstance
 			{
 			    // Each read builds a new MNName over the referenced row, not a cached one.
 			    DocObjInstance d = base.GetReferenceValue("rf_MNNameID");
-                return new MNName(d.DocObjSet,d.DataRow);
+                return d == null ? null : new MNName(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -126,7 +126,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_LPUID");
-                return new LPU(d.DocObjSet,d.DataRow);
+                return d == null ? null : new LPU(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -154,7 +154,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_DOCTORID");
-                return new DOCTOR(d.DocObjSet,d.DataRow);
+                return d == null ? null : new DOCTOR(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -182,7 +182,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_PersonID");
-                return new Person(d.DocObjSet,d.DataRow);
+                return d == null ? null : new Person(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -210,7 +210,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_KATLID");
-                return new KATL(d.DocObjSet,d.DataRow);
+                return d == null ? null : new KATL(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -251,7 +251,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_MKBID");
-                return new MKB(d.DocObjSet,d.DataRow);
+                return d == null ? null : new MKB(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -315,7 +315,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_FinlID");
-                return new Finl(d.DocObjSet,d.DataRow);
+                return d == null ? null : new Finl(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -351,7 +351,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_PR_LRID");
-                return new PR_LR(d.DocObjSet,d.DataRow);
+                return d == null ? null : new PR_LR(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -388,7 +388,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_PeriodID");
-                return new Period(d.DocObjSet,d.DataRow);
+                return d == null ? null : new Period(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -415,7 +415,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_LSID");
-                return new LS(d.DocObjSet,d.DataRow);
+                return d == null ? null : new LS(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -442,7 +442,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_RecipeDefinitionID");
-                return new RecipeDefinition(d.DocObjSet,d.DataRow);
+                return d == null ? null : new RecipeDefinition(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -469,7 +469,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_Recipe_ReestrID");
-                return new Recipe_Reestr(d.DocObjSet,d.DataRow);
+                return d == null ? null : new Recipe_Reestr(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -506,7 +506,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_StatusLPURecipe");
-                return new StatusLPURecipe(d.DocObjSet,d.DataRow);
+                return d == null ? null : new StatusLPURecipe(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -685,7 +685,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_LFID");
-                return new LF(d.DocObjSet,d.DataRow);
+                return d == null ? null : new LF(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -713,7 +713,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_DLSID");
-                return new DLS(d.DocObjSet,d.DataRow);
+                return d == null ? null : new DLS(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -741,7 +741,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_PERSONDLOID");
-                return new PERSONDLO(d.DocObjSet,d.DataRow);
+                return d == null ? null : new PERSONDLO(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -781,7 +781,7 @@ public class PolyclinicRecipe : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_SMPersonID");
-                return new SMPerson(d.DocObjSet,d.DataRow);
+                return d == null ? null : new SMPerson(d.DocObjSet,d.DataRow);
 			}
 		}
 

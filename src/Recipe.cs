@@ -113,9 +113,8 @@ namespace OMS
 		/// over the same set and row the reference returns.
 		/// </summary>
 		public OKATO rf_OKATOID_Typed {
-			// If GetReferenceValue returns null for an empty link, ins.DocObjSet throws
-			// NullReferenceException; callers should test rf_OKATOID first.
-			get { DocObjInstance ins = GetReferenceValue("rf_OKATOID"); return new OKATO(ins.DocObjSet, ins.DataRow); }
+			// If GetReferenceValue returns null for an empty link, so does this getter.
+			get { DocObjInstance ins = GetReferenceValue("rf_OKATOID"); return ins == null ? null : new OKATO(ins.DocObjSet, ins.DataRow); }
 			// Writes only the ID into the column, skipping SetReferenceValue; a null value throws
 			// on value.ID.
 			set {SetFieldValue("rf_OKATOID",value.ID);}
@@ -131,7 +130,7 @@ namespace OMS
 			set {SetReferenceValue("rf_OKATOID",value);}
 		}
 		public LS rf_LSID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_LSID"); return new LS(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_LSID"); return ins == null ? null : new LS(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_LSID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -150,7 +149,7 @@ namespace OMS
 			set {SetFieldValue("Delayed_Service",value);}
 		}
 		public MNName rf_MNNameID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_MNNameID"); return new MNName(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_MNNameID"); return ins == null ? null : new MNName(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_MNNameID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -162,7 +161,7 @@ namespace OMS
 			set {SetReferenceValue("rf_MNNameID",value);}
 		}
 		public Person rf_PersonID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_PersonID"); return new Person(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_PersonID"); return ins == null ? null : new Person(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_PersonID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -174,7 +173,7 @@ namespace OMS
 			set {SetReferenceValue("rf_PersonID",value);}
 		}
 		public KATL rf_KATLID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_KATLID"); return new KATL(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_KATLID"); return ins == null ? null : new KATL(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_KATLID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -186,7 +185,7 @@ namespace OMS
 			set {SetReferenceValue("rf_KATLID",value);}
 		}
 		public MKB rf_MKBID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_MKBID"); return new MKB(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_MKBID"); return ins == null ? null : new MKB(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_MKBID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -231,7 +230,7 @@ namespace OMS
 			set {SetFieldValue("rf_FinlID",(int)value);}
 		}
 		public Finl rf_FinlID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_FinlID"); return new Finl(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_FinlID"); return ins == null ? null : new Finl(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_FinlID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -252,7 +251,7 @@ namespace OMS
 			set {SetFieldValue("rf_PR_LRID",(int)value);}
 		}
 		public PR_LR rf_PR_LRID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_PR_LRID"); return new PR_LR(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_PR_LRID"); return ins == null ? null : new PR_LR(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_PR_LRID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -272,7 +271,7 @@ namespace OMS
 			set {SetFieldValue("rf_PeriodID",(int)value);}
 		}
 		public Period rf_PeriodID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_PeriodID"); return new Period(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_PeriodID"); return ins == null ? null : new Period(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_PeriodID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -284,7 +283,7 @@ namespace OMS
 			set {SetReferenceValue("rf_PeriodID", value);}
 		}
 		public LPU rf_LPUID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_LPUID"); return new LPU(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_LPUID"); return ins == null ? null : new LPU(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_LPUID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -296,7 +295,7 @@ namespace OMS
 			set {SetReferenceValue("rf_LPUID",value);}
 		}
 		public DOCTOR rf_DOCTORID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_DOCTORID"); return new DOCTOR(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_DOCTORID"); return ins == null ? null : new DOCTOR(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_DOCTORID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -308,7 +307,7 @@ namespace OMS
 			set {SetReferenceValue("rf_DOCTORID",value);}
 		}
 		public SFO rf_SFOID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_SFOID"); return new SFO(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_SFOID"); return ins == null ? null : new SFO(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_SFOID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -320,7 +319,7 @@ namespace OMS
 			set {SetReferenceValue("rf_SFOID",value);}
 		}
 		public APU rf_APUID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_APUID"); return new APU(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_APUID"); return ins == null ? null : new APU(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_APUID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -332,7 +331,7 @@ namespace OMS
 			set {SetReferenceValue("rf_APUID",value);}
 		}
 		public RecipeDefinition rf_RecipeDefinitionID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_RecipeDefinitionID"); return new RecipeDefinition(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_RecipeDefinitionID"); return ins == null ? null : new RecipeDefinition(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_RecipeDefinitionID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -344,7 +343,7 @@ namespace OMS
 			set {SetReferenceValue("rf_RecipeDefinitionID",value);}
 		}
 		public CLS rf_CLSID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_CLSID"); return new CLS(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_CLSID"); return ins == null ? null : new CLS(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_CLSID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -425,7 +424,7 @@ namespace OMS
 			set {SetFieldValue("Sum",value);}
 		}
 		public Reestr rf_ReestrID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_ReestrID"); return new Reestr(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_ReestrID"); return ins == null ? null : new Reestr(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_ReestrID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -505,7 +504,7 @@ namespace OMS
 			set {SetFieldValue("C_PFS",value);}
 		}
 		public RecipePerson rf_RecipePersonID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_RecipePersonID"); return new RecipePerson(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_RecipePersonID"); return ins == null ? null : new RecipePerson(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_RecipePersonID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -555,7 +554,7 @@ namespace OMS
 			set {SetFieldValue("Date_OBR",value);}
 		}
 		public LF rf_LFID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_LFID"); return new LF(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_LFID"); return ins == null ? null : new LF(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_LFID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -567,7 +566,7 @@ namespace OMS
 			set {SetReferenceValue("rf_LFID",value);}
 		}
 		public DLS rf_DLSID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_DLSID"); return new DLS(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_DLSID"); return ins == null ? null : new DLS(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_DLSID",value.ID);}
 		}
 		[Category("Общая информация")]
@@ -594,7 +593,7 @@ namespace OMS
 			set {SetFieldValue("Num_Kon",value);}
 		}
 		public Tender rf_TenderID_Typed {
-			get { DocObjInstance ins = GetReferenceValue("rf_TenderID"); return new Tender(ins.DocObjSet, ins.DataRow); }
+			get { DocObjInstance ins = GetReferenceValue("rf_TenderID"); return ins == null ? null : new Tender(ins.DocObjSet, ins.DataRow); }
 			set {SetFieldValue("rf_TenderID",value.ID);}
 		}
 		[Category("Общая информация")]

@@ -159,9 +159,9 @@ public class RecipeDefinition : DocObjInstance
 		// Foreign reference
 		get 
         { 
-            // An empty benefit category makes this getter throw instead of returning null.
+            // An empty benefit category gives null.
             DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_KATLID");
-            return new KATL( dc.DocObjSet
+            return dc == null ? null : new KATL( dc.DocObjSet
                                              , dc.DataRow ); 
         }
         // Stores only the key of the KATL record; a null value throws.

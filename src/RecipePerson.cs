@@ -38,12 +38,11 @@ namespace OMS
 		{
 			get
 			{
-				// If the reference is empty and GetReferenceValue returns null, the next line
-				// throws NullReferenceException.
+				// If the reference is empty and GetReferenceValue returns null, so does this getter.
 				DocObjInstance doc = GetReferenceValue("rf_ReestrID");
 						// Each read builds a new Reestr wrapper over the referenced row. Keep the
 						// result rather than calling this getter again in a loop.
-						return new Reestr(doc.DocObjSet, doc.DataRow);
+						return doc == null ? null : new Reestr(doc.DocObjSet, doc.DataRow);
 			}
 			set
 			{

@@ -27,7 +27,7 @@ namespace OMS {
                 // The wrapper is built over the referenced record's own set and row, so it reads
                 // and writes that record, not a copy.
                 DocObjInstance ret = base.GetReferenceValue("rf_ReestrTypeID");
-                return new ReestrType(ret.DocObjSet, ret.DataRow);
+                return ret == null ? null : new ReestrType(ret.DocObjSet, ret.DataRow);
             }
             set {
                 // Only the ID is written, so an unsaved record with no ID cannot be linked this
@@ -116,7 +116,7 @@ namespace OMS {
         public Account rf_AccountID_Typed {
             get {
                 DocObjInstance ret = base.GetReferenceValue("rf_AccountID");
-                return new Account(ret.DocObjSet, ret.DataRow);
+                return ret == null ? null : new Account(ret.DocObjSet, ret.DataRow);
             }
             set {
                 base.SetFieldValue("rf_AccountID", value.ID);
@@ -215,7 +215,7 @@ namespace OMS {
         public Tender rf_TenderID_Typed {
             get {
                 DocObjInstance ret = base.GetReferenceValue("rf_TenderID");
-                return new Tender(ret.DocObjSet, ret.DataRow);
+                return ret == null ? null : new Tender(ret.DocObjSet, ret.DataRow);
             }
             set {
                 base.SetFieldValue("rf_TenderID", value.ID);

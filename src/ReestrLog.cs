@@ -45,9 +45,9 @@ namespace OMS
 	{
 		get
 		{
-			// If the reference is unset and r is null, this dereference throws.
+			// If the reference is unset, r is null and so is the result.
 			DocObjInstance r = GetReferenceValue("rf_LPUID");
-			return new LPU(r.DocObjSet, r.DataRow);
+			return r == null ? null : new LPU(r.DocObjSet, r.DataRow);
 		}
 		set
 		{
@@ -95,7 +95,7 @@ namespace OMS
 		get
 		{
 			DocObjInstance r = GetReferenceValue("rf_LoadErrorsID");
-			return new LoadErrors(r.DocObjSet, r.DataRow);
+			return r == null ? null : new LoadErrors(r.DocObjSet, r.DataRow);
 		}
 		set
 		{

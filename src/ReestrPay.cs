@@ -32,9 +32,9 @@ namespace OMS
 			get
 			{
 				// The reference is read as an untyped instance and rewrapped below so callers get
-				// Reestr members; a missing reference makes the rewrap fail on refVal.
+				// Reestr members; a missing reference gives null.
 				MalibuSrv.DocObjInstance refVal = this.GetReferenceValue("rf_ReestrID");
-				return new Reestr(refVal.DocObjSet, refVal.DataRow);
+				return refVal == null ? null : new Reestr(refVal.DocObjSet, refVal.DataRow);
 			}
 			// Writes only the referenced ID into the column, so a null value throws before
 			// anything is stored.

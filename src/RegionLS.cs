@@ -119,9 +119,8 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_MNNameID");
-                // If GetReferenceValue gives null for an empty reference, this line throws
-                // NullReferenceException.
-                return new MNName(inst.DocObjSet, inst.DataRow);
+                // If GetReferenceValue gives null for an empty reference, so does this getter.
+                return inst == null ? null : new MNName(inst.DocObjSet, inst.DataRow);
             }
             // Writes only the ID into the column, unlike rf_MNNameID, which goes through
             // SetReferenceValue; a null value throws here.
@@ -200,7 +199,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_TRNameID");
-                return new TRName(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new TRName(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_TRNameID", value.ID); }
         }
@@ -218,7 +217,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_LFID");
-                return new LF(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new LF(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_LFID", value.ID); }
         }
@@ -236,7 +235,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_DLSID");
-                return new DLS(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new DLS(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_DLSID", value.ID); }
         }
@@ -254,7 +253,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_VLFID");
-                return new VLF(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new VLF(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_VLFID", value.ID); }
         }
@@ -272,7 +271,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_MLFID");
-                return new MLF(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new MLF(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_MLFID", value.ID); }
         }
@@ -290,7 +289,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_FARGID");
-                return new FARG(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new FARG(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_FARGID", value.ID); }
         }
@@ -308,7 +307,7 @@ namespace OMS
             get
             {
                 DocObjInstance inst = GetReferenceValue("rf_SRPID");
-                return new SRP(inst.DocObjSet, inst.DataRow);
+                return inst == null ? null : new SRP(inst.DocObjSet, inst.DataRow);
             }
             set { SetFieldValue("rf_SRPID", value.ID); }
         }

@@ -52,7 +52,7 @@ namespace OMS
                 var ar = this.GetReferenceValue("rf_OKATOID");
                 // Wraps the same row the untyped reference returns, so changes made through the
                 // OKATO object land in that referenced row, not in this entry.
-                return new OKATO( ar.DocObjSet , ar.DataRow );
+                return ar == null ? null : new OKATO( ar.DocObjSet , ar.DataRow );
             }
             // Stores only the key of the given object, so a null value fails on reading ID before
             // anything is written.

@@ -230,7 +230,7 @@ namespace OMS
 				/// Each read builds a new Organisation wrapper; setting stores only the
 				/// organisation's ID.
 				/// </summary>
-				public Organisation rf_OrganisationID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OrganisationID"); return new Organisation(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OrganisationID",value.ID);}}
+				public Organisation rf_OrganisationID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OrganisationID"); return o == null ? null : new Organisation(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OrganisationID",value.ID);}}
 		[System.ComponentModel.Category("Общая информация")]
 		[System.ComponentModel.Description("Наименование организации")]
 		[DisplayName("Наименование организации")]
@@ -274,7 +274,7 @@ namespace OMS
 		/// Each read builds a new OKATO wrapper; setting stores only the referenced ID, so a null
 		/// value throws before anything is written.
 		/// </summary>
-		public OKATO rf_OKATOID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OKATOID"); return new OKATO(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OKATOID",value.ID);}}
+		public OKATO rf_OKATOID_Typed { get { DocObjInstance o=GetReferenceValue("rf_OKATOID"); return o == null ? null : new OKATO(o.DocObjSet,o.DataRow);} set {SetFieldValue("rf_OKATOID",value.ID);}}
 		[System.ComponentModel.Category("Общая информация")]
 		[System.ComponentModel.Description("Код территории по ОКАТО")]
 		[DisplayName("ОКАТО")]

@@ -29,9 +29,9 @@ namespace OMS {
         public Person rf_PersonID_Typed {
             get {
                 // Rewraps the referenced row as Person, reusing that row's own set; an empty
-                // reference fails here.
+                // reference gives null.
                 DocObjInstance refVal = this.GetReferenceValue("rf_PersonID");
-                return new Person(refVal.DocObjSet, refVal.DataRow);
+                return refVal == null ? null : new Person(refVal.DocObjSet, refVal.DataRow);
             }
             set {
                 // Only the ID is written, so passing null throws before the column changes.
@@ -58,9 +58,9 @@ namespace OMS {
 
         public DOCTOR rf_DoctorID_Typed {
             get {
-                // Doctor reference rewrapped as DOCTOR; unset references fail on refVal.
+                // Doctor reference rewrapped as DOCTOR; unset references give null.
                 DocObjInstance refVal = this.GetReferenceValue("rf_DoctorID");
-                return new DOCTOR(refVal.DocObjSet, refVal.DataRow);
+                return refVal == null ? null : new DOCTOR(refVal.DocObjSet, refVal.DataRow);
             }
             set {
                 // Writes the doctor ID straight to the column, skipping SetReferenceValue.
@@ -105,7 +105,7 @@ namespace OMS {
             get {
                 // Main diagnosis reference rewrapped as MKB.
                 DocObjInstance refVal = this.GetReferenceValue("rf_MKBID");
-                return new MKB(refVal.DocObjSet, refVal.DataRow);
+                return refVal == null ? null : new MKB(refVal.DocObjSet, refVal.DataRow);
             }
             set {
                 this.SetFieldValue("rf_MKBID", value.ID);
@@ -135,8 +135,8 @@ namespace OMS {
         public MKB rf_MKBOther_Typed {
             get {
                 DocObjInstance refVal = this.GetReferenceValue("rf_MKBOther");
-                // Rewrap fails when no accompanying diagnosis is set, though the main one may be.
-                return new MKB(refVal.DocObjSet, refVal.DataRow);
+                // Null when no accompanying diagnosis is set, though the main one may be.
+                return refVal == null ? null : new MKB(refVal.DocObjSet, refVal.DataRow);
             }
             set {
                 this.SetFieldValue("rf_MKBOther", value.ID);
@@ -180,7 +180,7 @@ namespace OMS {
             get {
                 DocObjInstance refVal = this.GetReferenceValue("rf_ServiseMedicalID");
                 // Service reference rewrapped as ServiseMedical; the name is used as it stands.
-                return new ServiseMedical(refVal.DocObjSet, refVal.DataRow);
+                return refVal == null ? null : new ServiseMedical(refVal.DocObjSet, refVal.DataRow);
             }
             set {
                 this.SetFieldValue("rf_ServiseMedicalID", value.ID);
@@ -372,7 +372,7 @@ namespace OMS {
             get {
                 DocObjInstance refVal = this.GetReferenceValue("rf_PersonDLOID");
                 // Patient data list entry rewrapped as PERSONDLO.
-                return new PERSONDLO(refVal.DocObjSet, refVal.DataRow);
+                return refVal == null ? null : new PERSONDLO(refVal.DocObjSet, refVal.DataRow);
             }
             set {
                 this.SetFieldValue("rf_PersonDLOID", value.ID);
@@ -419,8 +419,8 @@ namespace OMS {
             {
                 DocObjInstance refVal = this.GetReferenceValue("rf_Recipe_ReestrID");
                 // Prescription registry reference rewrapped as Recipe_Reestr; unset references
-                // fail here.
-                return new Recipe_Reestr(refVal.DocObjSet, refVal.DataRow);
+                // give null.
+                return refVal == null ? null : new Recipe_Reestr(refVal.DocObjSet, refVal.DataRow);
             }
             set
             {

@@ -36,7 +36,7 @@ public class SM_PRVD : DocObjInstance
 			    // Every read builds a new PRVD over the referenced row, so two reads give
 			    // different wrapper objects over one row.
 			    DocObjInstance d = base.GetReferenceValue("rf_PRVDID");
-                return new PRVD(d.DocObjSet,d.DataRow);
+                return d == null ? null : new PRVD(d.DocObjSet,d.DataRow);
 			}
 		}
 
@@ -65,7 +65,7 @@ public class SM_PRVD : DocObjInstance
 			get 
 			{
 			    DocObjInstance d = base.GetReferenceValue("rf_ServiseMedicalID");
-                return new ServiseMedical(d.DocObjSet,d.DataRow);
+                return d == null ? null : new ServiseMedical(d.DocObjSet,d.DataRow);
 			}
 		}
 

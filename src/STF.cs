@@ -29,8 +29,8 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_OKATO");
-				// Throws if the OKATO reference is empty and GetReferenceValue returns null.
-				return new OKATO(instance.DocObjSet, instance.DataRow);
+				// Null if the OKATO reference is empty and GetReferenceValue returns null.
+				return instance == null ? null : new OKATO(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_OKATO", value.ID); }
 		}
@@ -182,8 +182,8 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_OrganisationID");
-				// Throws if no organisation is linked.
-				return new Organisation(instance.DocObjSet, instance.DataRow);
+				// Null if no organisation is linked.
+				return instance == null ? null : new Organisation(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_OrganisationID", value.ID); }
 		}

@@ -28,7 +28,7 @@ namespace OMS {
                 // The typed wrapper shares the referenced record's set and row, so edits made
                 // through it change that record.
                 DocObjInstance ret = base.GetReferenceValue("rf_OKATOID");
-                return new OKATO(ret.DocObjSet, ret.DataRow);
+                return ret == null ? null : new OKATO(ret.DocObjSet, ret.DataRow);
             }
             set {
                 // Only the ID is stored, so a record assigned here must already have an ID.

@@ -176,9 +176,8 @@ namespace OMS
 			get
 			{
 				DocObjInstance referenceValue = this.GetReferenceValue("rf_STOREID");
-				// If the reference is unset and GetReferenceValue returns null, this dereference
-				// throws NullReferenceException.
-				return new Store(referenceValue.DocObjSet, referenceValue.DataRow);
+				// If the reference is unset and GetReferenceValue returns null, so does this getter.
+				return referenceValue == null ? null : new Store(referenceValue.DocObjSet, referenceValue.DataRow);
 			}
 			set
 			{
@@ -213,7 +212,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance referenceValue = this.GetReferenceValue("rf_CLSID");
-				return new CLS(referenceValue.DocObjSet, referenceValue.DataRow);
+				return referenceValue == null ? null : new CLS(referenceValue.DocObjSet, referenceValue.DataRow);
 			}
 			set
 			{
@@ -434,7 +433,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance referenceValue = this.GetReferenceValue("rf_APUID");
-				return new APU(referenceValue.DocObjSet, referenceValue.DataRow);
+				return referenceValue == null ? null : new APU(referenceValue.DocObjSet, referenceValue.DataRow);
 			}
 			set
 			{
@@ -525,7 +524,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance referenceValue = this.GetReferenceValue("rf_reestr_StoredLSID");
-				return new reestr_StoredLS(referenceValue.DocObjSet, referenceValue.DataRow);
+				return referenceValue == null ? null : new reestr_StoredLS(referenceValue.DocObjSet, referenceValue.DataRow);
 			}
 			set
 			{
@@ -572,7 +571,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance referenceValue = this.GetReferenceValue("rf_FinlID");
-				return new Finl(referenceValue.DocObjSet, referenceValue.DataRow);
+				return referenceValue == null ? null : new Finl(referenceValue.DocObjSet, referenceValue.DataRow);
 			}
 			set
 			{
@@ -616,7 +615,7 @@ namespace OMS
 			get
 			{
 				DocObjInstance referenceValue = this.GetReferenceValue("rf_TenderID");
-				return new Tender(referenceValue.DocObjSet, referenceValue.DataRow);
+				return referenceValue == null ? null : new Tender(referenceValue.DocObjSet, referenceValue.DataRow);
 			}
 			set
 			{

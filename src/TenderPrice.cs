@@ -39,9 +39,8 @@ namespace OMS
 		/// <value>Контракт</value>
 		public Tender rf_TenderID_Typed
 		{
-			// There is no null check, so an unset contract reference throws
-			// NullReferenceException. Each read builds a new Tender.
-			get {MalibuSrv.DocObjInstance reference = GetReferenceValue("rf_TenderID"); return new Tender(reference.DocObjSet, reference.DataRow);}
+			// An unset contract reference gives null. Each read builds a new Tender.
+			get {MalibuSrv.DocObjInstance reference = GetReferenceValue("rf_TenderID"); return reference == null ? null : new Tender(reference.DocObjSet, reference.DataRow);}
 			// Only value.ID is stored, through SetFieldValue. A null Tender throws here.
 			set {SetFieldValue("rf_TenderID", value.ID);}
 		}
@@ -104,9 +103,9 @@ namespace OMS
 		/// <value>Лекарственное средство</value>
 		public LS rf_LSID_Typed
 		{
-			// As with the contract reference, an unset rf_LSID throws here, and a new LS is built
+			// As with the contract reference, an unset rf_LSID gives null, and a new LS is built
 			// on every read.
-			get {MalibuSrv.DocObjInstance reference = GetReferenceValue("rf_LSID"); return new LS(reference.DocObjSet, reference.DataRow);}
+			get {MalibuSrv.DocObjInstance reference = GetReferenceValue("rf_LSID"); return reference == null ? null : new LS(reference.DocObjSet, reference.DataRow);}
 			// A null LS throws on value.ID.
 			set {SetFieldValue("rf_LSID", value.ID);}
 		}

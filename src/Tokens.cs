@@ -37,10 +37,9 @@ namespace OMS
 		{
 			get
 			{
-				// If the reference is empty and GetReferenceValue returns null, reading
-				// instance.DocObjSet throws; check rf_LPUID before using this typed getter.
+				// If the reference is empty and GetReferenceValue returns null, so does this getter.
 				DocObjInstance instance = GetReferenceValue ("rf_LPUID");
-				return new LPU(instance.DocObjSet,instance.DataRow);
+				return instance == null ? null : new LPU(instance.DocObjSet,instance.DataRow);
 			}
             // The typed setter stores only value.ID through SetFieldValue, while rf_LPUID's setter
             // goes through SetReferenceValue; a null value throws here.

@@ -28,8 +28,8 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_DoctorID");
-				// Throws if the doctor reference is empty and GetReferenceValue returns null.
-				return new DOCTOR(instance.DocObjSet, instance.DataRow);
+				// Null if the doctor reference is empty and GetReferenceValue returns null.
+				return instance == null ? null : new DOCTOR(instance.DocObjSet, instance.DataRow);
 			} 
 			// Stores only the key; the untyped setter below goes through SetReferenceValue.
 			set { this.SetFieldValue("rf_DoctorID", value.ID); }
@@ -48,8 +48,8 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_UchastokID");
-				// Throws the same way when the district reference is empty.
-				return new Uchastok(instance.DocObjSet, instance.DataRow);
+				// Null the same way when the district reference is empty.
+				return instance == null ? null : new Uchastok(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_UchastokID", value.ID); }
 		}

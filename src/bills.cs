@@ -99,10 +99,9 @@ namespace OMS
 		{
 			get 
 			{
-				// If the reference is empty and GetReferenceValue returns null, the next line
-				// throws NullReferenceException.
+				// If the reference is empty and GetReferenceValue returns null, so does this getter.
 				DocObjInstance instance = this.GetReferenceValue("rf_DocumentType");
-				return new DocumentType(instance.DocObjSet, instance.DataRow);
+				return instance == null ? null : new DocumentType(instance.DocObjSet, instance.DataRow);
 			} 
 			// Writes only the ID into the field, unlike rf_DocumentType, which goes through
 			// SetReferenceValue; the two setters may not refresh cached reference data in the same
@@ -127,7 +126,7 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_SFOID");
-				return new SFO(instance.DocObjSet, instance.DataRow);
+				return instance == null ? null : new SFO(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_SFOID", value.ID); }
 		}
@@ -220,7 +219,7 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_TypeExtractID");
-				return new TypeExtracted(instance.DocObjSet, instance.DataRow);
+				return instance == null ? null : new TypeExtracted(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_TypeExtractID", value.ID); }
 		}
@@ -246,7 +245,7 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_TypeCauseExtractedID");
-				return new TypeCauseExtracted(instance.DocObjSet, instance.DataRow);
+				return instance == null ? null : new TypeCauseExtracted(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_TypeCauseExtractedID", value.ID); }
 		}
@@ -264,7 +263,7 @@ namespace OMS
 			get 
 			{
 				DocObjInstance instance = this.GetReferenceValue("rf_BillsTypeID");
-				return new BillsType(instance.DocObjSet, instance.DataRow);
+				return instance == null ? null : new BillsType(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_BillsTypeID", value.ID); }
 		}
@@ -288,7 +287,7 @@ namespace OMS
 				DocObjInstance instance = this.GetReferenceValue("rf_BillID");
 				// Builds a fresh wrapper on every read, so two reads give two objects over the
 				// same row.
-				return new Bills(instance.DocObjSet, instance.DataRow);
+				return instance == null ? null : new Bills(instance.DocObjSet, instance.DataRow);
 			} 
 			set { this.SetFieldValue("rf_BillID", value.ID); }
 		}

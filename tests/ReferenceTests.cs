@@ -28,6 +28,7 @@ namespace OMS.Tests
 				Assert.Same(second.DataRow, ((DocObjInstance)typed.GetValue(record)).DataRow);
 				untyped.SetValue(record, null);
 				Assert.Null(untyped.GetValue(record));
+				Assert.Null(typed.GetValue(record));
 			}
 		}
 
