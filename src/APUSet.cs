@@ -35,7 +35,7 @@ namespace OMS
 			Session = session;
 			// This Guid binds the administration-route type in the "OMS" theme. Session must
 			// already be set, since the lookup reads it.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("070712f1-de14-4063-b6dd-6e1e8e074a8a")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("070712f1-de14-4063-b6dd-6e1e8e074a8a")];
 			// Init1 and Init run only after the session and doc type are assigned, so both see the
 			// new values.
 			Init1();
@@ -51,7 +51,7 @@ namespace OMS
 		{
 			Session = session;
 			// The same Guid as in the constructor, so both ways of creating the set behave alike.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("070712f1-de14-4063-b6dd-6e1e8e074a8a")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("070712f1-de14-4063-b6dd-6e1e8e074a8a")];
 			Init1();
 			Init();
 		}

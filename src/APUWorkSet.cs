@@ -34,7 +34,7 @@ namespace OMS
             Session = session;
             // The type is looked up by the fixed GUID in the "OMS" theme, so that GUID must match
             // the APUWork type in the metadata, or the lookup fails when the set is built.
-            pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("7fd9766c-b53b-49a3-9328-d217b2e8aa38")];
+            pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("7fd9766c-b53b-49a3-9328-d217b2e8aa38")];
             // Init1 runs before Init, the same order as in SetSession, so both paths leave the set
             // in one state.
             Init1();
@@ -49,7 +49,7 @@ namespace OMS
             Session = session;
             // Resets the type definition for the new session, so a set built with the empty
             // constructor becomes usable only after this call.
-            pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("7fd9766c-b53b-49a3-9328-d217b2e8aa38")];
+            pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("7fd9766c-b53b-49a3-9328-d217b2e8aa38")];
             Init1();
             Init();
         }

@@ -19,7 +19,7 @@ namespace OMS
 			Session = session;
 			// The theme name and GUID pick the document type out of the session metadata; a
 			// missing theme or type fails here.
-			pDocTypeDef = (DocTypeDef)(Session.Definitions.Themes["OMS"].DocTypes[new Guid("887e1e49-74d1-4d02-b96b-2ec33873ae02")]);
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("887e1e49-74d1-4d02-b96b-2ec33873ae02")];
 			// Init1 runs before Init; both follow pDocTypeDef being assigned, since they depend on
 			// it.
 			Init1();
@@ -37,7 +37,7 @@ namespace OMS
 	public AccountSet(UserSession session) : base()
 		{
 			Session = session;
-			pDocTypeDef = (DocTypeDef)(Session.Definitions.Themes["OMS"].DocTypes[new Guid("887e1e49-74d1-4d02-b96b-2ec33873ae02")]);
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("887e1e49-74d1-4d02-b96b-2ec33873ae02")];
 			Init1();
 			Init();
 		}

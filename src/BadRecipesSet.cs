@@ -44,7 +44,7 @@ namespace OMS
 			this.Session = session;
 			// The document type is looked up by a fixed GUID in the "OMS" theme; if the
 			// configuration lacks that theme or GUID, construction fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("05c9cd6f-2700-4497-accf-b79d09e7db67")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("05c9cd6f-2700-4497-accf-b79d09e7db67")];
 			// Init1 runs before Init; both run only after pDocTypeDef is set, since they depend on
 			// the resolved document type.
 			Init1();
@@ -60,7 +60,7 @@ namespace OMS
             this.Session = session;
 			// Rebinding to a new session resolves the document type again from that session's
 			// definitions and reinitialises, so a set can be moved between sessions.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("05c9cd6f-2700-4497-accf-b79d09e7db67")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("05c9cd6f-2700-4497-accf-b79d09e7db67")];
 			Init1();
 			Init();
         }

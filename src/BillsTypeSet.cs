@@ -35,7 +35,7 @@ namespace OMS
 			Session = session;
 			// This Guid fixes the doc type for bill types under "OMS". It needs Session to be set
 			// on the line above.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("650172c9-56d1-4585-81df-5856e2680006")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("650172c9-56d1-4585-81df-5856e2680006")];
 			// Init1 and Init must follow both assignments so they see this session and type.
 			Init1();
 			Init();
@@ -50,7 +50,7 @@ namespace OMS
 		{
 			Session = session;
 			// Keep this Guid equal to the constructor's, or the two creation paths diverge.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("650172c9-56d1-4585-81df-5856e2680006")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("650172c9-56d1-4585-81df-5856e2680006")];
 			Init1();
 			Init();
 		}

@@ -42,7 +42,7 @@ namespace OMS
 			this.Session = session;
 			// CHOICES type resolved by its fixed GUID from the "OMS" theme; a missing entry fails
 			// here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("b2dbc5d1-12e6-4046-ad95-14c5dd03c68c")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("b2dbc5d1-12e6-4046-ad95-14c5dd03c68c")];
 			// Initialisation follows the lookup because it needs the resolved type.
 			Init1();
 			Init();
@@ -56,7 +56,7 @@ namespace OMS
         {
             this.Session = session;
 			// Resolves the type again from the new session's definitions before reinitialising.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("b2dbc5d1-12e6-4046-ad95-14c5dd03c68c")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("b2dbc5d1-12e6-4046-ad95-14c5dd03c68c")];
 			Init1();
 			Init();
         }

@@ -31,7 +31,7 @@ namespace OMS {
             this.Session = session;
             // Looks up this set's type by the fixed Guid inside the "OMS" theme; the Guid must
             // match the metadata or the lookup fails.
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("4274b16a-70fd-42df-bb3a-7fa978f3cddd")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4274b16a-70fd-42df-bb3a-7fa978f3cddd")];
             // Init1 runs before Init, after the type definition is set; SetSession repeats the
             // same order.
             this.Init1();
@@ -43,7 +43,7 @@ namespace OMS {
         /// </summary>
         public override void SetSession(UserSession session) {
             this.Session = session;
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("4274b16a-70fd-42df-bb3a-7fa978f3cddd")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4274b16a-70fd-42df-bb3a-7fa978f3cddd")];
             this.Init1();
             this.Init();
         }

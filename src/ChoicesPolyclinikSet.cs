@@ -42,7 +42,7 @@ namespace OMS
 			this.Session = session;
 			// ChoicesPolyclinik type taken by its fixed GUID in the "OMS" theme; if the type is
 			// absent, construction fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("ca801495-4864-4400-9f8f-8adca3634735")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("ca801495-4864-4400-9f8f-8adca3634735")];
 			// Both init calls run only after pDocTypeDef is set.
 			Init1();
 			Init();
@@ -57,7 +57,7 @@ namespace OMS
             this.Session = session;
 			// Switching sessions repeats the type lookup and initialisation against the new
 			// definitions.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("ca801495-4864-4400-9f8f-8adca3634735")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("ca801495-4864-4400-9f8f-8adca3634735")];
 			Init1();
 			Init();
         }

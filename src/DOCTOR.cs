@@ -96,7 +96,7 @@ public class DOCTOR : DocObjInstance
     public DocObjInstance rf_OKATOID
 	{
 		// Foreign reference
-		get { return (DocObjInstance) GetReferenceValue( "rf_OKATOID" ); }
+		get { return GetReferenceValue( "rf_OKATOID" ); }
         set { SetReferenceValue( "rf_OKATOID", value ); }
 	}
 	/// <summary>
@@ -109,7 +109,7 @@ public class DOCTOR : DocObjInstance
 		get 
         { 
             // If the reference is empty this cast yields null, and null is returned.
-            DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_OKATOID");
+            DocObjInstance dc = GetReferenceValue("rf_OKATOID");
             return dc == null ? null : new OKATO( dc.DocObjSet
                                              , dc.DataRow ); 
         }
@@ -128,7 +128,7 @@ public class DOCTOR : DocObjInstance
     public DocObjInstance rf_PRVDID
 	{
 		// Foreign reference
-		get { return (DocObjInstance) GetReferenceValue( "rf_PRVDID" ); }
+		get { return GetReferenceValue( "rf_PRVDID" ); }
         set { SetReferenceValue( "rf_PRVDID", value ); }
 	}
 	public PRVD rf_PRVDID_Typed
@@ -137,7 +137,7 @@ public class DOCTOR : DocObjInstance
 		get 
         { 
             // Same rule as the OKATO reference: an empty position gives null.
-            DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_PRVDID");
+            DocObjInstance dc = GetReferenceValue("rf_PRVDID");
             return dc == null ? null : new PRVD( dc.DocObjSet
                                              , dc.DataRow ); 
         }
@@ -251,7 +251,7 @@ public class DOCTOR : DocObjInstance
     public DocObjInstance rf_PRVSID
 	{
 		// Foreign reference
-		get { return (DocObjInstance) GetReferenceValue( "rf_PRVSID" ); }
+		get { return GetReferenceValue( "rf_PRVSID" ); }
         set { SetReferenceValue( "rf_PRVSID", value ); }
 	}
 	public PRVS rf_PRVSID_Typed
@@ -260,7 +260,7 @@ public class DOCTOR : DocObjInstance
 		get 
         { 
             // An empty specialty profile gives null.
-            DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_PRVSID");
+            DocObjInstance dc = GetReferenceValue("rf_PRVSID");
             return dc == null ? null : new PRVS( dc.DocObjSet
                                              , dc.DataRow ); 
         }
@@ -278,7 +278,7 @@ public class DOCTOR : DocObjInstance
     public DocObjInstance rf_KV_KATID
 	{
 		// Foreign reference
-		get { return (DocObjInstance) GetReferenceValue( "rf_KV_KATID" ); }
+		get { return GetReferenceValue( "rf_KV_KATID" ); }
         set { SetReferenceValue( "rf_KV_KATID", value ); }
 	}
 	public KV_KAT rf_KV_KATID_Typed
@@ -287,7 +287,7 @@ public class DOCTOR : DocObjInstance
 		get 
         { 
             // An empty category gives null.
-            DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_KV_KATID");
+            DocObjInstance dc = GetReferenceValue("rf_KV_KATID");
             return dc == null ? null : new KV_KAT( dc.DocObjSet
                                              , dc.DataRow ); 
         }
@@ -318,7 +318,7 @@ public class DOCTOR : DocObjInstance
     public DocObjInstance rf_LPUID
 	{
 		// Foreign reference
-		get { return (DocObjInstance) GetReferenceValue( "rf_LPUID" ); }
+		get { return GetReferenceValue( "rf_LPUID" ); }
         set { SetReferenceValue( "rf_LPUID", value ); }
 	}
 	public LPU rf_LPUID_Typed
@@ -328,7 +328,7 @@ public class DOCTOR : DocObjInstance
         { 
             // The displayed label says OGRN, but the value is the whole referenced LPU record; an
             // empty reference gives null.
-            DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_LPUID");
+            DocObjInstance dc = GetReferenceValue("rf_LPUID");
             return dc == null ? null : new LPU( dc.DocObjSet
                                              , dc.DataRow ); 
         }

@@ -21,7 +21,7 @@ namespace OMS {
         /// before Init, which runs against them.
         /// </summary>
         public DOCTORWork(MalibuSrv.DocObjSet dset, System.Data.DataRow rw) {
-            this.docObjSet = ((MalibuSrv.DocObjSet)(dset));
+            this.docObjSet = dset;
             this.dataRow = rw;
             this.Init();
         }

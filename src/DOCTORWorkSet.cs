@@ -27,7 +27,7 @@ namespace OMS
 			this.Session=session;
 			// The GUID must exist among the theme's DocTypes, or the lookup fails before Init1 and
 			// Init run.
-			this.pDocTypeDef=((ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("d7b09b0d-e368-4970-8dc8-4cf0a45ed752")];
+			this.pDocTypeDef=this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("d7b09b0d-e368-4970-8dc8-4cf0a45ed752")];
 
 			// The order matters: Session and pDocTypeDef are assigned first, then Init1, then
 			// Init.
@@ -40,7 +40,7 @@ namespace OMS
 				this.Session=session;
 				// This repeats the constructor's lookup so that a set created with the
 				// parameterless constructor can later be bound to a session.
-				this.pDocTypeDef=((ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("d7b09b0d-e368-4970-8dc8-4cf0a45ed752")];
+				this.pDocTypeDef=this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("d7b09b0d-e368-4970-8dc8-4cf0a45ed752")];
 
 
 				this.Init1();

@@ -27,7 +27,7 @@ namespace OMS
 			Session = session;
 			// Resolves the contract document type by fixed id within the "OMS" theme. This must
 			// match SetSession, since both paths set up the same state.
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("9ef8ad99-9dbd-425f-a4f4-6876d6e85f79")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("9ef8ad99-9dbd-425f-a4f4-6876d6e85f79")];
 			// Base initialisation runs after pDocTypeDef is assigned, because it works from the
 			// document type. Init then follows.
 			base.Init1();
@@ -37,7 +37,7 @@ namespace OMS
 		public override void SetSession(UserSession session) 
 		{
 			Session = session; 
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("9ef8ad99-9dbd-425f-a4f4-6876d6e85f79")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("9ef8ad99-9dbd-425f-a4f4-6876d6e85f79")];
 			base.Init1();
 			this.Init();
 		}

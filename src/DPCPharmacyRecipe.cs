@@ -68,7 +68,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         set {
             // Writes only the raw ID into the column through SetFieldValue. The untyped rf_OKATOID
             // setter goes through SetReferenceValue instead. A null value throws on .ID.
-            SetFieldValue("rf_OKATOID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_OKATOID",value.ID) ;                         
         }
     }	
     /// <summary>
@@ -88,7 +88,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_OKATOID");
         }
         set {
-            SetReferenceValue("rf_OKATOID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_OKATOID",value);                         
         }
     }	
     [	DisplayName("Серия и номер рецепта"),
@@ -130,7 +130,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("DATE_OTP",(DateTime)value);
+            SetFieldValue("DATE_OTP",value);
         }		
     }	
     public LS rf_LSID_Typed
@@ -141,7 +141,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new LS(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_LSID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_LSID",value.ID) ;                         
         }
     }	
     [	
@@ -157,7 +157,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_LSID");
         }
         set {
-            SetReferenceValue("rf_LSID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_LSID",value);                         
         }
     }	
     [	DisplayName("Отпущенное кол-во"),
@@ -175,7 +175,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("KO_ALL",(Decimal)value);
+            SetFieldValue("KO_ALL",value);
         }		
     }	
     [	DisplayName("Цена отпуска"),
@@ -191,7 +191,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("PRICE",(Decimal)value);
+            SetFieldValue("PRICE",value);
         }		
     }	
     [	DisplayName("Признак отложенного обслуживания"),
@@ -208,7 +208,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Delayed_Service",(Boolean)value);
+            SetFieldValue("Delayed_Service",value);
         }		
     }	
     [	DisplayName("Дата выписки "),
@@ -224,7 +224,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("DATE_VR",(DateTime)value);
+            SetFieldValue("DATE_VR",value);
         }		
     }	
     public MNName rf_MNNameID_Typed
@@ -235,7 +235,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new MNName(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_MNNameID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_MNNameID",value.ID) ;                         
         }
     }	
     [	
@@ -251,7 +251,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_MNNameID");
         }
         set {
-            SetReferenceValue("rf_MNNameID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_MNNameID",value);                         
         }
     }	
     [	DisplayName("МНН ЛС"),
@@ -279,7 +279,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("DOZ_LS",(String)value);
+            SetFieldValue("DOZ_LS",value);
         }		
     }	
     [	DisplayName("Кол-во единиц"),
@@ -295,7 +295,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("KV_ALL",(Decimal)value);
+            SetFieldValue("KV_ALL",value);
         }		
     }	
     public Person rf_PersonID_Typed
@@ -306,7 +306,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new Person(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_PersonID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_PersonID",value.ID) ;                         
         }
     }	
     [	
@@ -322,7 +322,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_PersonID");
         }
         set {
-            SetReferenceValue("rf_PersonID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_PersonID",value);                         
         }
     }	
     public KATL rf_KATLID_Typed
@@ -333,7 +333,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new KATL(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_KATLID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_KATLID",value.ID) ;                         
         }
     }	
     [	
@@ -349,7 +349,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_KATLID");
         }
         set {
-            SetReferenceValue("rf_KATLID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_KATLID",value);                         
         }
     }	
     public MKB rf_MKBID_Typed
@@ -360,7 +360,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new MKB(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_MKBID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_MKBID",value.ID) ;                         
         }
     }	
     [	
@@ -376,7 +376,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_MKBID");
         }
         set {
-            SetReferenceValue("rf_MKBID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_MKBID",value);                         
         }
     }	
     [	DisplayName("КЭК"),
@@ -392,7 +392,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("KEK_State",(Boolean)value);
+            SetFieldValue("KEK_State",value);
         }		
     }	
     [	DisplayName("Серия рецепта"),
@@ -408,7 +408,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Series_Recipe",(String)value);
+            SetFieldValue("Series_Recipe",value);
         }		
     }	
     [	DisplayName("Номер рецепта"),
@@ -426,7 +426,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Num_Recipe",(Int64)value);
+            SetFieldValue("Num_Recipe",value);
         }		
     }	
     public FinlEnum rf_FinlID_Enum
@@ -453,7 +453,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         set {
             // Bypasses SetReferenceValue and writes the ID directly, so the enum, typed and
             // untyped views all share the one rf_FinlID column.
-            SetFieldValue("rf_FinlID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_FinlID",value.ID) ;                         
         }
     }	
     [	
@@ -469,7 +469,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_FinlID");
         }
         set {
-            SetReferenceValue("rf_FinlID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_FinlID",value);                         
         }
     }	
     [	DisplayName("ОГРН ЛПУ"),
@@ -505,7 +505,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new PR_LR(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_PR_LRID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_PR_LRID",value.ID) ;                         
         }
     }	
     [	
@@ -521,7 +521,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_PR_LRID");
         }
         set {
-            SetReferenceValue("rf_PR_LRID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_PR_LRID",value);                         
         }
     }	
     public PeriodEnum rf_PeriodID_Enum
@@ -544,7 +544,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new Period(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_PeriodID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_PeriodID",value.ID) ;                         
         }
     }	
     [	
@@ -560,7 +560,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_PeriodID");
         }
         set {
-            SetReferenceValue("rf_PeriodID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_PeriodID",value);                         
         }
     }	
     public LPU rf_LPUID_Typed
@@ -571,7 +571,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new LPU(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_LPUID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_LPUID",value.ID) ;                         
         }
     }	
     [	
@@ -587,7 +587,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_LPUID");
         }
         set {
-            SetReferenceValue("rf_LPUID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_LPUID",value);                         
         }
     }	
     public DOCTOR rf_DOCTORID_Typed
@@ -598,7 +598,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new DOCTOR(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_DOCTORID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_DOCTORID",value.ID) ;                         
         }
     }	
     [	
@@ -614,7 +614,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_DOCTORID");
         }
         set {
-            SetReferenceValue("rf_DOCTORID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_DOCTORID",value);                         
         }
     }	
     public SFO rf_SFOID_Typed
@@ -625,7 +625,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new SFO(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_SFOID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_SFOID",value.ID) ;                         
         }
     }	
     [	
@@ -641,7 +641,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_SFOID");
         }
         set {
-            SetReferenceValue("rf_SFOID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_SFOID",value);                         
         }
     }	
     public APU rf_APUID_Typed
@@ -652,7 +652,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new APU(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_APUID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_APUID",value.ID) ;                         
         }
     }	
     [	
@@ -668,7 +668,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_APUID");
         }
         set {
-            SetReferenceValue("rf_APUID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_APUID",value);                         
         }
     }	
     public RecipeDefinition rf_RecipeDefinitionID_Typed
@@ -679,7 +679,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new RecipeDefinition(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_RecipeDefinitionID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_RecipeDefinitionID",value.ID) ;                         
         }
     }	
     [	
@@ -695,7 +695,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_RecipeDefinitionID");
         }
         set {
-            SetReferenceValue("rf_RecipeDefinitionID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_RecipeDefinitionID",value);                         
         }
     }	
     public DPCPharmacyRecipeReestr rf_DPCPharmacyRecipeReestrID_Typed
@@ -706,7 +706,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new DPCPharmacyRecipeReestr(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_DPCPharmacyRecipeReestrID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_DPCPharmacyRecipeReestrID",value.ID) ;                         
         }
     }	
     [	
@@ -722,7 +722,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_DPCPharmacyRecipeReestrID");
         }
         set {
-            SetReferenceValue("rf_DPCPharmacyRecipeReestrID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_DPCPharmacyRecipeReestrID",value);                         
         }
     }	
     public CLS rf_CLSID_Typed
@@ -733,7 +733,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new CLS(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_CLSID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_CLSID",value.ID) ;                         
         }
     }	
     [	
@@ -749,7 +749,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_CLSID");
         }
         set {
-            SetReferenceValue("rf_CLSID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_CLSID",value);                         
         }
     }	
     [	DisplayName("признак Особый случай"),
@@ -765,7 +765,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("D_Type",(String)value);
+            SetFieldValue("D_Type",value);
         }		
     }	
     [	DisplayName("Идентификатор"),
@@ -783,7 +783,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("RecipeGUID",(Guid)value);
+            SetFieldValue("RecipeGUID",value);
         }		
     }	
     [	DisplayName("Номер выгрузки"),
@@ -799,7 +799,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("NumExport",(Int32)value);
+            SetFieldValue("NumExport",value);
         }		
     }	
     [	DisplayName("Дата выгрузки"),
@@ -815,7 +815,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("DateExport",(DateTime)value);
+            SetFieldValue("DateExport",value);
         }		
     }	
     [	DisplayName("Признак действия"),
@@ -831,7 +831,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("StatusEdition",(Int32)value);
+            SetFieldValue("StatusEdition",value);
         }		
     }	
     [	DisplayName("Дата обращения"),
@@ -847,7 +847,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("DateObr",(DateTime)value);
+            SetFieldValue("DateObr",value);
         }		
     }	
     [	DisplayName("Хэш-идентификатор"),
@@ -864,7 +864,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Hash",(Int32)value);
+            SetFieldValue("Hash",value);
         }		
     }	
     [	DisplayName("Признаки"),
@@ -882,7 +882,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("FLAGS",(Int32)value);
+            SetFieldValue("FLAGS",value);
         }		
     }	
     public Account rf_AccountID_Typed
@@ -893,7 +893,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new Account(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_AccountID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_AccountID",value.ID) ;                         
         }
     }	
     [	
@@ -909,7 +909,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_AccountID");
         }
         set {
-            SetReferenceValue("rf_AccountID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_AccountID",value);                         
         }
     }	
     [	DisplayName("СНИЛС из реестра"),
@@ -925,7 +925,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("SS_From_File",(String)value);
+            SetFieldValue("SS_From_File",value);
         }		
     }	
     [	DisplayName("Описание"),
@@ -941,7 +941,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Description",(String)value);
+            SetFieldValue("Description",value);
         }		
     }	
     public LF rf_LFID_Typed
@@ -952,7 +952,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new LF(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_LFID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_LFID",value.ID) ;                         
         }
     }	
     [	
@@ -968,7 +968,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_LFID");
         }
         set {
-            SetReferenceValue("rf_LFID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_LFID",value);                         
         }
     }	
     public DLS rf_DLSID_Typed
@@ -979,7 +979,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new DLS(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_DLSID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_DLSID",value.ID) ;                         
         }
     }	
     [	
@@ -995,7 +995,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_DLSID");
         }
         set {
-            SetReferenceValue("rf_DLSID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_DLSID",value);                         
         }
     }	
     public TRName rf_TRNameID_Typed
@@ -1006,7 +1006,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new TRName(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_TRNameID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_TRNameID",value.ID) ;                         
         }
     }	
     [	
@@ -1022,7 +1022,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_TRNameID");
         }
         set {
-            SetReferenceValue("rf_TRNameID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_TRNameID",value);                         
         }
     }	
     public PERSONDLO rf_PERSONDLOID_Typed
@@ -1033,7 +1033,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new PERSONDLO(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_PERSONDLOID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_PERSONDLOID",value.ID) ;                         
         }
     }	
     [	
@@ -1049,7 +1049,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_PERSONDLOID");
         }
         set {
-            SetReferenceValue("rf_PERSONDLOID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_PERSONDLOID",value);                         
         }
     }	
     public DpcLpuPharmacyRecipeReestr rf_DpcLpuPharmacyRecipeReestrID_Typed
@@ -1060,7 +1060,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new DpcLpuPharmacyRecipeReestr(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_DpcLpuPharmacyRecipeReestrID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_DpcLpuPharmacyRecipeReestrID",value.ID) ;                         
         }
     }	
     [	
@@ -1076,7 +1076,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_DpcLpuPharmacyRecipeReestrID");
         }
         set {
-            SetReferenceValue("rf_DpcLpuPharmacyRecipeReestrID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_DpcLpuPharmacyRecipeReestrID",value);                         
         }
     }	
     [	DisplayName("СНИЛС льготника"),
@@ -1106,7 +1106,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Count_ALL",(Decimal)value);
+            SetFieldValue("Count_ALL",value);
         }		
     }	
     [	DisplayName("Суммарная стоимость отпущенного по рецепту ЛС"),
@@ -1123,7 +1123,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("Sum_ALL",(Decimal)value);
+            SetFieldValue("Sum_ALL",value);
         }		
     }	
     [	DisplayName("Состояние рецепта"),
@@ -1146,7 +1146,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new Tender(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_TenderID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_TenderID",value.ID) ;                         
         }
     }	
     [	
@@ -1162,7 +1162,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_TenderID");
         }
         set {
-            SetReferenceValue("rf_TenderID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_TenderID",value);                         
         }
     }	
     public PersonRegLG rf_PersonRegLGID_Typed
@@ -1173,7 +1173,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return dc == null ? null : new PersonRegLG(dc.DocObjSet, dc.DataRow) ; 
         }
         set {
-            SetFieldValue("rf_PersonRegLGID",((MalibuSrv.DocObjInstance)value).ID) ;                         
+            SetFieldValue("rf_PersonRegLGID",value.ID) ;                         
         }
     }	
     [	
@@ -1189,7 +1189,7 @@ public class DPCPharmacyRecipe : DocObjInstance
             return GetReferenceValue("rf_PersonRegLGID");
         }
         set {
-            SetReferenceValue("rf_PersonRegLGID",(MalibuSrv.DocObjInstance)value);                         
+            SetReferenceValue("rf_PersonRegLGID",value);                         
         }
     }	
     [	DisplayName("Уникальный идентификатор"),
@@ -1205,7 +1205,7 @@ public class DPCPharmacyRecipe : DocObjInstance
         }
         set 
         { 
-            SetFieldValue("LPURecipeGUID",(Guid)value);
+            SetFieldValue("LPURecipeGUID",value);
         }		
     }	
     /// <summary>

@@ -41,7 +41,7 @@ namespace OMS
 			Session = session;
 			// This GUID selects the DPCPharmacyRecipe document type in the "OMS" theme. SetSession
 			// repeats it, so keep both in step.
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("28ee495e-1e41-4d70-a478-b1a852bfc60e")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("28ee495e-1e41-4d70-a478-b1a852bfc60e")];
 			// Init1 first, then the overridden Init, which also turns on highlighting.
 			Init1();
 			Init();
@@ -50,7 +50,7 @@ namespace OMS
 		public override void SetSession(UserSession session)
 		{
 			Session = session;
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("28ee495e-1e41-4d70-a478-b1a852bfc60e")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("28ee495e-1e41-4d70-a478-b1a852bfc60e")];
 			Init1();
 			Init();
 		}

@@ -43,7 +43,7 @@ namespace OMS
 			this.Session = session;
 			// The regional benefit registry type is looked up by its fixed GUID in the "OMS"
 			// theme; if either is missing, construction fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("cdf9ab0f-458a-425b-ad79-e0fd8c000fe2")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("cdf9ab0f-458a-425b-ad79-e0fd8c000fe2")];
 			// Init1 runs before Init, both after pDocTypeDef is resolved; running them earlier
 			// would leave no type to initialise against.
 			Init1();
@@ -58,7 +58,7 @@ namespace OMS
         {
             this.Session = session;
 			// A new session gets its own type lookup and full reinitialisation.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("cdf9ab0f-458a-425b-ad79-e0fd8c000fe2")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("cdf9ab0f-458a-425b-ad79-e0fd8c000fe2")];
 			Init1();
 			Init();
         }

@@ -37,23 +37,23 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new DPCPolyclinicRecipe((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new DPCPolyclinicRecipe(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new DPCPolyclinicRecipe((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new DPCPolyclinicRecipe(this, base.GetDocInstance(row).DataRow);
 		}
 		public DPCPolyclinicRecipe GetDocDPCPolyclinicRecipe(int idx)
 		{
-			return new DPCPolyclinicRecipe((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new DPCPolyclinicRecipe(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new DPCPolyclinicRecipe((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new DPCPolyclinicRecipe(this, base.CreateNewDocInstance().DataRow);
 		}
 		public override DocObjInstance AddNew()
 		{
-			return new DPCPolyclinicRecipe((DocObjSet)this, base.AddNew().DataRow);
+			return new DPCPolyclinicRecipe(this, base.AddNew().DataRow);
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace OMS
 			this.Session = session;
 			// Resolves the registry document type by its fixed GUID in the "OMS" theme; if the
 			// configuration lacks the theme or GUID, construction fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("eb4eb4d5-db04-4bd4-a16c-7e1e6ef3cad6")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("eb4eb4d5-db04-4bd4-a16c-7e1e6ef3cad6")];
 			// Init1 and then Init, both depending on the pDocTypeDef just set.
 			Init1();
 			Init();
@@ -58,7 +58,7 @@ namespace OMS
             this.Session = session;
 			// A new session triggers a fresh type lookup and full reinitialisation, so nothing
 			// from the previous session's definition is kept.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("eb4eb4d5-db04-4bd4-a16c-7e1e6ef3cad6")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("eb4eb4d5-db04-4bd4-a16c-7e1e6ef3cad6")];
 			Init1();
 			Init();
         }

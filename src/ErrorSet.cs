@@ -36,23 +36,23 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new Error((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new Error(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new Error((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new Error(this, base.GetDocInstance(row).DataRow);
 		}
 		public Error GetDocError(int idx)
 		{
-			return new Error((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new Error(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new Error((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new Error(this, base.CreateNewDocInstance().DataRow);
 		}
 		public override DocObjInstance AddNew()
 		{
-			return new Error((DocObjSet)this, base.AddNew().DataRow);
+			return new Error(this, base.AddNew().DataRow);
 		}
 	}
 }

@@ -36,23 +36,23 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new ExtractedLS((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new ExtractedLS(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new ExtractedLS((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new ExtractedLS(this, base.GetDocInstance(row).DataRow);
 		}
 		public ExtractedLS GetDocExtractedLS(int idx)
 		{
-			return new ExtractedLS((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new ExtractedLS(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new ExtractedLS((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new ExtractedLS(this, base.CreateNewDocInstance().DataRow);
 		}
 		public override DocObjInstance AddNew()
 		{
-			return new ExtractedLS((DocObjSet)this, base.AddNew().DataRow);
+			return new ExtractedLS(this, base.AddNew().DataRow);
 		}
 	}
 }

@@ -37,23 +37,23 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new FARG((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new FARG(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new FARG((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new FARG(this, base.GetDocInstance(row).DataRow);
 		}
 		public FARG GetDocFARG(int idx)
 		{
-			return new FARG((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new FARG(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new FARG((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new FARG(this, base.CreateNewDocInstance().DataRow);
 		}
 		public override DocObjInstance AddNew()
 		{
-			return new FARG((DocObjSet)this, base.AddNew().DataRow);
+			return new FARG(this, base.AddNew().DataRow);
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace OMS
 			// Session first, since the lookup below reads its definitions.
 			this.Session = session;
 			// KATL type resolved by its fixed GUID in the "OMS" theme; a missing entry fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("4f374990-c08a-4460-8346-0389951ac130")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4f374990-c08a-4460-8346-0389951ac130")];
 			// Runs after the type definition is in place.
 			Init1();
 			Init();
@@ -55,7 +55,7 @@ namespace OMS
         {
             this.Session = session;
 			// Each session rebinding resolves the type from that session and reinitialises.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("4f374990-c08a-4460-8346-0389951ac130")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4f374990-c08a-4460-8346-0389951ac130")];
 			Init1();
 			Init();
         }

@@ -23,7 +23,7 @@ namespace OMS
         {
             this.Session = session;
             // Fixed Guid selects the KV_KAT type in the "OMS" theme; it must match the metadata.
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("793bab89-cef5-4468-b936-07c2b80f15c2")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("793bab89-cef5-4468-b936-07c2b80f15c2")];
             // Init1 runs before Init, matching SetSession.
             this.Init1();
             this.Init();
@@ -35,7 +35,7 @@ namespace OMS
         public override void SetSession(MalibuSrv.UserSession session)
         {
             this.Session = session;
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("793bab89-cef5-4468-b936-07c2b80f15c2")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("793bab89-cef5-4468-b936-07c2b80f15c2")];
             this.Init1();
             this.Init();
         }

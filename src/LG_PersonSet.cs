@@ -35,23 +35,23 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new LG_Person((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new LG_Person(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new LG_Person((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new LG_Person(this, base.GetDocInstance(row).DataRow);
 		}
 		public LG_Person GetDocLG_Person(int idx)
 		{
-			return new LG_Person((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new LG_Person(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new LG_Person((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new LG_Person(this, base.CreateNewDocInstance().DataRow);
 		}
 		public override DocObjInstance AddNew()
 		{
-			return new LG_Person((DocObjSet)this, base.AddNew().DataRow);
+			return new LG_Person(this, base.AddNew().DataRow);
 		}
 	}
 }

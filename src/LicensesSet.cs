@@ -37,23 +37,23 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new Licenses((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new Licenses(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new Licenses((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new Licenses(this, base.GetDocInstance(row).DataRow);
 		}
 		public Licenses GetDocLicenses(int idx)
 		{
-			return new Licenses((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new Licenses(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new Licenses((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new Licenses(this, base.CreateNewDocInstance().DataRow);
 		}
 		public override DocObjInstance AddNew()
 		{
-			return new Licenses((DocObjSet)this, base.AddNew().DataRow);
+			return new Licenses(this, base.AddNew().DataRow);
 		}
 	}
 }

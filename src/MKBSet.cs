@@ -35,7 +35,7 @@ namespace OMS
 			Session = session;
 			// Session must already be assigned; the lookup goes through Session.Definitions and
 			// this set's fixed Guid.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("63367ab5-e6ec-4e28-a03e-2158e3cebc86")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("63367ab5-e6ec-4e28-a03e-2158e3cebc86")];
 			// Init1 then Init, only after the doc type is known.
 			Init1();
 			Init();
@@ -50,7 +50,7 @@ namespace OMS
 		{
 			Session = session;
 			// The same Guid as in the constructor, so both paths load the same МКБ-10 type.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("63367ab5-e6ec-4e28-a03e-2158e3cebc86")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("63367ab5-e6ec-4e28-a03e-2158e3cebc86")];
 			Init1();
 			Init();
 		}

@@ -23,7 +23,7 @@ namespace OMS
         {
             this.Session = session;
             // The fixed Guid must name the MLF type in the "OMS" theme metadata or setup fails.
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("84b1f295-04f9-477a-b350-37a813214608")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("84b1f295-04f9-477a-b350-37a813214608")];
             // Same Init1 then Init order as SetSession.
             this.Init1();
             this.Init();
@@ -35,7 +35,7 @@ namespace OMS
         public override void SetSession(MalibuSrv.UserSession session)
         {
             this.Session = session;
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("84b1f295-04f9-477a-b350-37a813214608")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("84b1f295-04f9-477a-b350-37a813214608")];
             this.Init1();
             this.Init();
         }

@@ -30,7 +30,7 @@ namespace OMS
 			Session = session;
 			// This GUID must match the MNName document type in the "OMS" theme. It is repeated in
 			// SetSession, so keep the two identical.
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("97c4ee94-4c71-4eff-84bd-fe53ff3e6312")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("97c4ee94-4c71-4eff-84bd-fe53ff3e6312")];
 			// Init1 always comes before Init here, as in SetSession.
 			Init1();
 			Init();
@@ -39,7 +39,7 @@ namespace OMS
 		public override void SetSession(UserSession session)
 		{
 			Session = session;
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("97c4ee94-4c71-4eff-84bd-fe53ff3e6312")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("97c4ee94-4c71-4eff-84bd-fe53ff3e6312")];
 			Init1();
 			Init();
 		}

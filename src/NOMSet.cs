@@ -27,7 +27,7 @@ namespace OMS
 			this.Session=session;
 			// The theme name and GUID have to match the session's metadata. If either is absent,
 			// the indexer lookup fails before initialization runs.
-			this.pDocTypeDef=((ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("91fe3d1e-d7a7-436d-a879-a980fc3fc434")];
+			this.pDocTypeDef=this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("91fe3d1e-d7a7-436d-a879-a980fc3fc434")];
 
 			// Init1 runs before Init, and both run only after Session and pDocTypeDef are
 			// assigned, because they depend on those fields.
@@ -38,7 +38,7 @@ namespace OMS
 		public override  void SetSession(UserSession session)
 		{
 				this.Session=session;
-				this.pDocTypeDef=((ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("91fe3d1e-d7a7-436d-a879-a980fc3fc434")];
+				this.pDocTypeDef=this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("91fe3d1e-d7a7-436d-a879-a980fc3fc434")];
 
 
 				this.Init1();

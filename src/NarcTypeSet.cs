@@ -35,7 +35,7 @@ namespace OMS
 			Session = session;
 			// This Guid selects the "Типы наркотиков" doc type in the "OMS" theme. It must stay
 			// identical in SetSession.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("5b4f1499-6939-423f-981e-1c8432ae17ef")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("5b4f1499-6939-423f-981e-1c8432ae17ef")];
 			// Init1 and Init run only after Session and pDocTypeDef are set, so that they work on
 			// this doc type.
 			Init1();
@@ -51,7 +51,7 @@ namespace OMS
 		{
 			Session = session;
 			// This must match the constructor's Guid so both creation paths bind the same type.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("5b4f1499-6939-423f-981e-1c8432ae17ef")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("5b4f1499-6939-423f-981e-1c8432ae17ef")];
 			Init1();
 			Init();
 		}

@@ -28,7 +28,7 @@ namespace OMS
 			Session = session;
 			// Looks up this set's document type by a fixed Guid in the "OMS" theme. Changing the
 			// Guid points the set at a different document type.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("acc88922-1b92-47eb-9967-f27f2df8b302")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("acc88922-1b92-47eb-9967-f27f2df8b302")];
 			// Init1() runs before Init(), after Session and pDocTypeDef are already set.
 			Init1();
 			Init();
@@ -43,7 +43,7 @@ namespace OMS
 			Session = session;
 			// Repeats the constructor's steps, so attaching a session later leaves the set in the
 			// same state as the session constructor does.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("acc88922-1b92-47eb-9967-f27f2df8b302")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("acc88922-1b92-47eb-9967-f27f2df8b302")];
 			Init1();
 			Init();
 		}

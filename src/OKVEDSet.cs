@@ -30,7 +30,7 @@ namespace OMS {
             this.Session = session;
             // The fixed Guid selects this set's type within the "OMS" theme and must match the
             // metadata.
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("e0dcff72-576a-4eed-be77-717fe235ac73")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("e0dcff72-576a-4eed-be77-717fe235ac73")];
             // Init1 runs before Init, after the type definition is set; SetSession repeats the
             // same order.
             this.Init1();
@@ -42,7 +42,7 @@ namespace OMS {
         /// </summary>
         public override void SetSession(UserSession session) {
             this.Session = session;
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("e0dcff72-576a-4eed-be77-717fe235ac73")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("e0dcff72-576a-4eed-be77-717fe235ac73")];
             this.Init1();
             this.Init();
         }

@@ -626,7 +626,7 @@ namespace OMS
         [System.ComponentModel.Category("Общая информация")]
         [System.ComponentModel.Editor(typeof(MalibuSrv.PropGridClassEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public MalibuSrv.DocObjInstance rf_TenderTypeID		{
-			get{				return (MalibuSrv.DocObjInstance)base.GetReferenceValue("rf_TenderTypeID");}
+			get{				return base.GetReferenceValue("rf_TenderTypeID");}
 			set{base.SetReferenceValue("rf_TenderTypeID" , value);}
 		}
 		[System.ComponentModel.Description("Примечание")]
@@ -676,7 +676,7 @@ namespace OMS
         [System.ComponentModel.Category("Общая информация")]
         [System.ComponentModel.Editor(typeof(MalibuSrv.PropGridClassEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public MalibuSrv.DocObjInstance rf_SFOID		{
-			get{				return (MalibuSrv.DocObjInstance)base.GetReferenceValue("rf_SFOID");}
+			get{				return base.GetReferenceValue("rf_SFOID");}
 			set{base.SetReferenceValue("rf_SFOID" , value);}
 		}
 		[System.ComponentModel.Description("Идентификатор")]
@@ -735,7 +735,7 @@ namespace OMS
         [System.ComponentModel.Category("Общая информация")]
         [System.ComponentModel.Editor(typeof(MalibuSrv.PropGridClassEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public MalibuSrv.DocObjInstance rf_FinlID		{
-			get{				return (MalibuSrv.DocObjInstance)base.GetReferenceValue("rf_FinlID");}
+			get{				return base.GetReferenceValue("rf_FinlID");}
 			set{base.SetReferenceValue("rf_FinlID" , value);}
 		}
 		[System.ComponentModel.Description("Дата контракта")]

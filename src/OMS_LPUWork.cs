@@ -33,7 +33,7 @@ namespace OMS
 		{
 			get
 			{
-				DocObjInstance d= (DocObjInstance)this.GetReferenceValue("rf_OKATOID");
+				DocObjInstance d= this.GetReferenceValue("rf_OKATOID");
 				return d == null ? null : new OKATO(d.DocObjSet, d.DataRow);
 			}
 			set
@@ -59,7 +59,7 @@ namespace OMS
 		public DocObjInstance rf_OKATOID
 		{
 			get
-			{	return (DocObjInstance)this.GetReferenceValue("rf_OKATOID");}
+			{	return this.GetReferenceValue("rf_OKATOID");}
 			set{this.SetReferenceValue("rf_OKATOID",value);}
 		}
 	
@@ -329,26 +329,26 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance GetDocInstance(int idx)
 		{
-			return new LPU((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new LPU(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance GetDocInstance(System.Data.DataRow row)
 		{
-			return new LPU((DocObjSet)this, base.GetDocInstance(row).DataRow);
+			return new LPU(this, base.GetDocInstance(row).DataRow);
 		}
 		public LPU GetDocLPU(int idx)
 		{
-			return new LPU((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+			return new LPU(this, base.GetDocInstance(idx).DataRow);
 		}
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return new LPU((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+			return new LPU(this, base.CreateNewDocInstance().DataRow);
 		}
 		/// <summary>
 		/// AddNew adds the row through the base class and then wraps that same row.
 		/// </summary>
 		public override DocObjInstance AddNew()
 		{
-			return new LPU((DocObjSet)this, base.AddNew().DataRow);
+			return new LPU(this, base.AddNew().DataRow);
 		}
 	}
 }

@@ -162,7 +162,7 @@ namespace OMS
 		[System.ComponentModel.Editor(typeof(PropGridClassEditor),typeof(System.Drawing.Design.UITypeEditor))]
 		public DocObjInstance rf_LPUID
 		{
-			get{ return (DocObjInstance)GetReferenceValue("rf_LPUID"); }
+			get{ return GetReferenceValue("rf_LPUID"); }
 			set{ SetReferenceValue("rf_LPUID",value); }
 		}
 		#endregion
@@ -542,7 +542,7 @@ namespace OMS
 		[System.ComponentModel.Editor(typeof(PropGridClassEditor),typeof(System.Drawing.Design.UITypeEditor))]
 		public DocObjInstance rf_LPUID
 		{
-			get{ return (DocObjInstance)GetReferenceValue("rf_LPUID"); }
+			get{ return GetReferenceValue("rf_LPUID"); }
 			set{ SetReferenceValue("rf_LPUID",value); }
 		}
 		#endregion
@@ -680,7 +680,7 @@ namespace OMS
 		[System.ComponentModel.Editor(typeof(PropGridClassEditor),typeof(System.Drawing.Design.UITypeEditor))]
 		public DocObjInstance rf_PersonREGLGID
 		{
-			get{ return (DocObjInstance)GetReferenceValue("rf_PersonREGLGID"); }
+			get{ return GetReferenceValue("rf_PersonREGLGID"); }
 			set{ SetReferenceValue("rf_PersonREGLGID",value); }
 		}
 
@@ -690,7 +690,7 @@ namespace OMS
 		[System.ComponentModel.Editor(typeof(PropGridClassEditor),typeof(System.Drawing.Design.UITypeEditor))]
 		public DocObjInstance rf_KATLID
 		{
-			get{ return (DocObjInstance)GetReferenceValue("rf_KATLID"); }
+			get{ return GetReferenceValue("rf_KATLID"); }
 			set{ SetReferenceValue("rf_KATLID",value); }
 		}
 		#endregion

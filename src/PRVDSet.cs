@@ -24,7 +24,7 @@ namespace OMS
             this.Session = session;
             // The document type is looked up by fixed Guid inside the "OMS" theme; it must match
             // the metadata or the lookup fails and the set cannot initialise.
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("35a17aab-e991-4b57-aa69-04895ed58606")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("35a17aab-e991-4b57-aa69-04895ed58606")];
             // Init1 precedes Init; the constructor and SetSession keep the same order, so change
             // both together.
             this.Init1();
@@ -38,7 +38,7 @@ namespace OMS
         public override void SetSession(MalibuSrv.UserSession session)
         {
             this.Session = session;
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("35a17aab-e991-4b57-aa69-04895ed58606")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("35a17aab-e991-4b57-aa69-04895ed58606")];
             this.Init1();
             this.Init();
         }

@@ -43,7 +43,7 @@ namespace OMS
 			this.Session = session;
 			// Fixed GUID for the PRVS type within the "OMS" theme; an absent entry makes
 			// construction fail.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("1eddb252-0d7f-40f9-9ed0-cc1e6a3d2a27")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("1eddb252-0d7f-40f9-9ed0-cc1e6a3d2a27")];
 			// Runs only once the type definition has been resolved.
 			Init1();
 			Init();
@@ -57,7 +57,7 @@ namespace OMS
         {
             this.Session = session;
 			// Reresolves the type from the new session's definitions before reinitialising.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("1eddb252-0d7f-40f9-9ed0-cc1e6a3d2a27")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("1eddb252-0d7f-40f9-9ed0-cc1e6a3d2a27")];
 			Init1();
 			Init();
         }

@@ -16,7 +16,7 @@ namespace OMS {
         /// Set and row must be assigned before Init, which works on them.
         /// </summary>
         public PR_LR(MalibuSrv.DocObjSet dset, System.Data.DataRow rw) {
-            this.docObjSet = ((MalibuSrv.DocObjSet)(dset));
+            this.docObjSet = dset;
             this.dataRow = rw;
             this.Init();
         }

@@ -37,7 +37,7 @@ namespace OMS
 			Session = session;
 			// The collection is bound to a fixed doc type: this Guid under the "OMS" theme. It
 			// must stay identical to the one in SetSession.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("510a84d1-6125-487a-8f17-203fd566a2a1")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("510a84d1-6125-487a-8f17-203fd566a2a1")];
 			// Init1 and Init stay after both assignments so they run with this session and doc
 			// type, not the previous or empty ones.
 			Init1();
@@ -56,7 +56,7 @@ namespace OMS
 			Session = session;
 			// This Guid must match the constructor's, or the two ways of creating the set would
 			// bind different doc types.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("510a84d1-6125-487a-8f17-203fd566a2a1")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("510a84d1-6125-487a-8f17-203fd566a2a1")];
 			Init1();
 			Init();
 		}

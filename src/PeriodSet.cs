@@ -33,7 +33,7 @@ namespace OMS
 			Session = session;
 			// This GUID selects the Period document type in the "OMS" theme. SetSession uses the
 			// same GUID, so both must change together.
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("2a8b6bfb-f029-4e4c-9b14-6c41c63efee1")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("2a8b6bfb-f029-4e4c-9b14-6c41c63efee1")];
 			// Init1 runs before Init in both the constructor and SetSession. Keep that order.
 			Init1();
 			Init();
@@ -42,7 +42,7 @@ namespace OMS
 		public override void SetSession(UserSession session)
 		{
 			Session = session;
-			this.pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("2a8b6bfb-f029-4e4c-9b14-6c41c63efee1")];
+			this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("2a8b6bfb-f029-4e4c-9b14-6c41c63efee1")];
 			Init1();
 			Init();
 		}

@@ -42,7 +42,7 @@ namespace OMS
 			this.Session = session;
 			// PersonRegLG type is taken by its fixed GUID from the "OMS" theme; the constructor
 			// fails if the GUID is absent.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("b6ab5e83-d311-483e-b646-3fdc30dddaa3")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("b6ab5e83-d311-483e-b646-3fdc30dddaa3")];
 			// Init1 then Init, in that order, after the type is known.
 			Init1();
 			Init();
@@ -56,7 +56,7 @@ namespace OMS
         {
             this.Session = session;
 			// Rebinding to a session looks the type up again and reinitialises the set.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("b6ab5e83-d311-483e-b646-3fdc30dddaa3")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("b6ab5e83-d311-483e-b646-3fdc30dddaa3")];
 			Init1();
 			Init();
         }

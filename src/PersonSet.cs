@@ -43,7 +43,7 @@ namespace OMS
 			this.Session = session;
 			// Person document type found by its fixed GUID in the "OMS" theme; a missing entry
 			// fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("8e636551-fff3-4610-a096-a9ecb5f54bf4")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("8e636551-fff3-4610-a096-a9ecb5f54bf4")];
 			// Both init calls need pDocTypeDef, so they follow the lookup.
 			Init1();
 			Init();
@@ -57,7 +57,7 @@ namespace OMS
         {
             this.Session = session;
 			// Each new session resolves the type from its own definitions, then reinitialises.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("8e636551-fff3-4610-a096-a9ecb5f54bf4")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("8e636551-fff3-4610-a096-a9ecb5f54bf4")];
 			Init1();
 			Init();
         }

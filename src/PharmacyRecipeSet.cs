@@ -82,7 +82,7 @@ namespace OMS
 		/// <returns>_RET Экземпляр документа Медикамент, по которому формируется рецепт</returns>
 		public override DocObjInstance GetDocInstance (int idx)
 		{
-			return new PharmacyRecipe(this, ((DocObjInstance)base.GetDocInstance (idx)).DataRow);
+			return new PharmacyRecipe(this, base.GetDocInstance (idx).DataRow);
 		}
 
 
@@ -93,7 +93,7 @@ namespace OMS
 		/// <returns>_RET Экземпляр документа Медикамент, по которому формируется рецепт</returns>
 		public override DocObjInstance GetDocInstance (DataRow row)
 		{
-			return new PharmacyRecipe(this, ((DocObjInstance)base.GetDocInstance (row)).DataRow);
+			return new PharmacyRecipe(this, base.GetDocInstance (row).DataRow);
 		}
 
 
@@ -104,7 +104,7 @@ namespace OMS
 		/// <returns>_RET Экземпляр документа Медикамент, по которому формируется рецепт</returns>
 		public PharmacyRecipe GetDocPharmacyRecipe (int idx)
 		{
-			return new PharmacyRecipe (this, ((DocObjInstance)base.GetDocInstance (idx)).DataRow);
+			return new PharmacyRecipe (this, base.GetDocInstance (idx).DataRow);
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace OMS
 		public override DocObjInstance CreateNewDocInstance()
 		{
 			// Overridden so new rows come back as PharmacyRecipe and callers can cast them.
-			return new PharmacyRecipe (this, ((DocObjInstance)base.CreateNewDocInstance()).DataRow);
+			return new PharmacyRecipe (this, base.CreateNewDocInstance().DataRow);
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance AddNew()
 		{
-			return new PharmacyRecipe (this, ((DocObjInstance)base.AddNew()).DataRow);
+			return new PharmacyRecipe (this, base.AddNew().DataRow);
 		}
 		
 	}

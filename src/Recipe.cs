@@ -239,7 +239,7 @@ namespace OMS
 		[Editor(typeof(PropGridClassEditor), typeof(UITypeEditor))]
 		public DocObjInstance rf_FinlID {
 			// The explicit cast matches the return type already, so it does not change the result.
-			get {return (DocObjInstance) GetReferenceValue("rf_FinlID");}
+			get {return GetReferenceValue("rf_FinlID");}
 			set {SetReferenceValue("rf_FinlID", value);}
 		}
 		/// <summary>
@@ -259,7 +259,7 @@ namespace OMS
 		[Description("% оплаты")]
 		[Editor(typeof(PropGridClassEditor), typeof(UITypeEditor))]
 		public DocObjInstance rf_PR_LRID {
-			get {return (DocObjInstance) GetReferenceValue("rf_PR_LRID");}
+			get {return GetReferenceValue("rf_PR_LRID");}
 			set {SetReferenceValue("rf_PR_LRID", value);}
 		}
 		/// <summary>
@@ -279,7 +279,7 @@ namespace OMS
 		[Description("Срок действия")]
 		[Editor(typeof(PropGridClassEditor), typeof(UITypeEditor))]
 		public DocObjInstance rf_PeriodID {
-			get {return (DocObjInstance) GetReferenceValue("rf_PeriodID");}
+			get {return GetReferenceValue("rf_PeriodID");}
 			set {SetReferenceValue("rf_PeriodID", value);}
 		}
 		public LPU rf_LPUID_Typed {

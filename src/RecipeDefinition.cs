@@ -151,7 +151,7 @@ public class RecipeDefinition : DocObjInstance
     public DocObjInstance rf_KATLID
 	{
 		// Foreign reference
-		get { return (DocObjInstance) GetReferenceValue( "rf_KATLID" ); }
+		get { return GetReferenceValue( "rf_KATLID" ); }
         set { SetReferenceValue( "rf_KATLID", value ); }
 	}
 	public KATL rf_KATLID_Typed
@@ -160,7 +160,7 @@ public class RecipeDefinition : DocObjInstance
 		get 
         { 
             // An empty benefit category gives null.
-            DocObjInstance dc = (DocObjInstance)GetReferenceValue("rf_KATLID");
+            DocObjInstance dc = GetReferenceValue("rf_KATLID");
             return dc == null ? null : new KATL( dc.DocObjSet
                                              , dc.DataRow ); 
         }

@@ -30,7 +30,7 @@ namespace OMS {
             this.Session = session;
             // The fixed Guid selects this set's type within the "OMS" theme and must match the
             // metadata.
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("65da8583-84f8-48c7-9889-ce630b7c37f1")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("65da8583-84f8-48c7-9889-ce630b7c37f1")];
             // Init1 runs before Init, after the type definition is set; SetSession repeats the
             // same order.
             this.Init1();
@@ -42,7 +42,7 @@ namespace OMS {
         /// </summary>
         public override void SetSession(UserSession session) {
             this.Session = session;
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("65da8583-84f8-48c7-9889-ce630b7c37f1")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("65da8583-84f8-48c7-9889-ce630b7c37f1")];
             this.Init1();
             this.Init();
         }

@@ -57,7 +57,7 @@ public class Region_LG_PersonSet : DocObjSet
         // Each call wraps the same DataRow in a new Region_LG_Person object.
         return new
             Region_LG_Person
-        ((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+        (this, base.GetDocInstance(idx).DataRow);
     }
 
 
@@ -68,7 +68,7 @@ public class Region_LG_PersonSet : DocObjSet
     {
         return new
             Region_LG_Person
-        ((DocObjSet)this, base.GetDocInstance(row).DataRow);
+        (this, base.GetDocInstance(row).DataRow);
     }
         
     /// <summary>
@@ -79,7 +79,7 @@ public class Region_LG_PersonSet : DocObjSet
         // A typed version of GetDocInstance, so callers need no cast.
         return new
             Region_LG_Person
-        ((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+        (this, base.GetDocInstance(idx).DataRow);
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ public class Region_LG_PersonSet : DocObjSet
         // Wraps the new default row made by the base set.
         return new
             Region_LG_Person
-        ((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+        (this, base.CreateNewDocInstance().DataRow);
         
     }
 
@@ -101,7 +101,7 @@ public class Region_LG_PersonSet : DocObjSet
     {
         // Adds the row to the table only; the database is not updated.
         return new Region_LG_Person
-            ((DocObjSet)this, base.AddNew().DataRow);
+            (this, base.AddNew().DataRow);
     }
 }
 }

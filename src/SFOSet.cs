@@ -24,7 +24,7 @@ namespace OMS
             this.Session = session;
             // The fixed Guid names the SFO type in the "OMS" theme metadata; a mismatch breaks
             // construction.
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("d236afb6-d946-4fa9-a5f3-b42c499fc205")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("d236afb6-d946-4fa9-a5f3-b42c499fc205")];
             // Init1 then Init, in the same order as SetSession.
             this.Init1();
             this.Init();
@@ -37,7 +37,7 @@ namespace OMS
         public override void SetSession(MalibuSrv.UserSession session)
         {
             this.Session = session;
-            this.pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("d236afb6-d946-4fa9-a5f3-b42c499fc205")];
+            this.pDocTypeDef = this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("d236afb6-d946-4fa9-a5f3-b42c499fc205")];
             this.Init1();
             this.Init();
         }

@@ -35,7 +35,7 @@ namespace OMS
 			Session = session;
 			// This fixed Guid selects the СМО type. Session must be set first because the lookup
 			// reads Session.Definitions.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("576b8eca-ba73-4fb5-9322-3aaa07040c46")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("576b8eca-ba73-4fb5-9322-3aaa07040c46")];
 			// Init1 and Init run after both assignments so they see this session and type.
 			Init1();
 			Init();
@@ -50,7 +50,7 @@ namespace OMS
 		{
 			Session = session;
 			// Keep this Guid identical to the constructor's.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("576b8eca-ba73-4fb5-9322-3aaa07040c46")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("576b8eca-ba73-4fb5-9322-3aaa07040c46")];
 			Init1();
 			Init();
 		}

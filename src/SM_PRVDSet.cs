@@ -30,7 +30,7 @@ namespace OMS {
             this.Session = session;
             // The fixed Guid selects this set's type within the "OMS" theme and must match the
             // metadata.
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("01a85fe9-f624-4f40-b17b-b39f00a79fd9")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("01a85fe9-f624-4f40-b17b-b39f00a79fd9")];
             // Init1 runs before Init, after the type definition is set; SetSession repeats the
             // same order.
             this.Init1();
@@ -42,7 +42,7 @@ namespace OMS {
         /// </summary>
         public override void SetSession(UserSession session) {
             this.Session = session;
-            this.pDocTypeDef = ((ThemeDefNodeArray)(Session.Definitions.Themes))["OMS"].DocTypes[new Guid("01a85fe9-f624-4f40-b17b-b39f00a79fd9")];
+            this.pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("01a85fe9-f624-4f40-b17b-b39f00a79fd9")];
             this.Init1();
             this.Init();
         }

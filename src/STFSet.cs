@@ -43,7 +43,7 @@ namespace OMS
 			this.Session = session;
 			// Resolves the STF document type by its fixed GUID in the "OMS" theme; a missing theme
 			// or type fails here.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("4e42ce09-2d5f-4256-aeb4-bf9a4fab5b16")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4e42ce09-2d5f-4256-aeb4-bf9a4fab5b16")];
 			// Initialisation needs the resolved pDocTypeDef, so it must come after the lookup.
 			Init1();
 			Init();
@@ -58,7 +58,7 @@ namespace OMS
             this.Session = session;
 			// A new session resolves the type again from its own definitions before
 			// reinitialising.
-			pDocTypeDef = ((ThemeDefNodeArray)Session.Definitions.Themes)["OMS"].DocTypes[new Guid("4e42ce09-2d5f-4256-aeb4-bf9a4fab5b16")];
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4e42ce09-2d5f-4256-aeb4-bf9a4fab5b16")];
 			Init1();
 			Init();
         }

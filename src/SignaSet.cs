@@ -27,7 +27,7 @@ namespace OMS
 			this.Session=session;
 			// If the theme or GUID is missing from the session's metadata, construction fails
 			// here.
-			this.pDocTypeDef=((ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("7c3b6962-d830-478c-8751-c2da65a57c04")];
+			this.pDocTypeDef=this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("7c3b6962-d830-478c-8751-c2da65a57c04")];
 
 			// Init1 and Init run only after the session and document type are assigned, and in
 			// that order.
@@ -40,7 +40,7 @@ namespace OMS
 				this.Session=session;
 				// This repeats the constructor's setup so that a parameterless set can be bound to
 				// a session later.
-				this.pDocTypeDef=((ThemeDefNodeArray)this.Session.Definitions.Themes)["OMS"].DocTypes[new System.Guid("7c3b6962-d830-478c-8751-c2da65a57c04")];
+				this.pDocTypeDef=this.Session.Definitions.Themes["OMS"].DocTypes[new System.Guid("7c3b6962-d830-478c-8751-c2da65a57c04")];
 
 
 				this.Init1();

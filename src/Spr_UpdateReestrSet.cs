@@ -59,7 +59,7 @@ public class Spr_UpdateReestrSet : DocObjSet
         // DataRow.
         return new
             Spr_UpdateReestr
-        ((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+        (this, base.GetDocInstance(idx).DataRow);
     }
 
 
@@ -70,7 +70,7 @@ public class Spr_UpdateReestrSet : DocObjSet
     {
         return new
             Spr_UpdateReestr
-        ((DocObjSet)this, base.GetDocInstance(row).DataRow);
+        (this, base.GetDocInstance(row).DataRow);
     }
         
     /// <summary>
@@ -81,7 +81,7 @@ public class Spr_UpdateReestrSet : DocObjSet
         // Same as the indexer override, but returns the typed record so callers need no cast.
         return new
             Spr_UpdateReestr
-        ((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+        (this, base.GetDocInstance(idx).DataRow);
     }
 
     /// <summary>
@@ -92,7 +92,7 @@ public class Spr_UpdateReestrSet : DocObjSet
         // The new row comes from the base set and is only wrapped here.
         return new
             Spr_UpdateReestr
-        ((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+        (this, base.CreateNewDocInstance().DataRow);
         
     }
 
@@ -103,7 +103,7 @@ public class Spr_UpdateReestrSet : DocObjSet
     {
         // The row is added to the table only and is not written to the database.
         return new Spr_UpdateReestr
-            ((DocObjSet)this, base.AddNew().DataRow);
+            (this, base.AddNew().DataRow);
     }
 }
 }

@@ -35,7 +35,7 @@ namespace OMS
 			Session = session;
 			// This is the fixed Guid for contract types. It reads Session, so it must stay after
 			// the session assignment.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("a7d70841-47f8-4fb8-96cf-9fe5bfd475ae")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("a7d70841-47f8-4fb8-96cf-9fe5bfd475ae")];
 			// This initialization order follows the assignments; do not move it above them.
 			Init1();
 			Init();
@@ -50,7 +50,7 @@ namespace OMS
 		{
 			Session = session;
 			// This must equal the constructor's Guid.
-			pDocTypeDef = ((MalibuSrv.Metadata.ThemeDefNodeArray)Session.Definitions.Themes)[ "OMS"].DocTypes[ new Guid("a7d70841-47f8-4fb8-96cf-9fe5bfd475ae")];
+			pDocTypeDef = Session.Definitions.Themes[ "OMS"].DocTypes[ new Guid("a7d70841-47f8-4fb8-96cf-9fe5bfd475ae")];
 			Init1();
 			Init();
 		}

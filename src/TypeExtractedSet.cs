@@ -74,7 +74,7 @@ namespace OMS
 		{
 			// Wraps the base row in the typed class so callers can cast the result to
 			// TypeExtracted; each call builds a new wrapper over the same DataRow.
-			return new TypeExtracted(this, ((DocObjInstance)base.GetDocInstance (idx)).DataRow);
+			return new TypeExtracted(this, base.GetDocInstance (idx).DataRow);
 		}
 
 
@@ -85,7 +85,7 @@ namespace OMS
 		/// <returns>_RET Экземпляр документа выгрузки реестра</returns>
 		public override DocObjInstance GetDocInstance (DataRow row)
 		{
-			return new TypeExtracted(this, ((DocObjInstance)base.GetDocInstance (row)).DataRow);
+			return new TypeExtracted(this, base.GetDocInstance (row).DataRow);
 		}
 
 
@@ -96,7 +96,7 @@ namespace OMS
 		/// <returns>_RET Экземпляр документа выгрузки реестра</returns>
 		public TypeExtracted GetDocTypeExtracted (int idx)
 		{
-			return new TypeExtracted (this, ((DocObjInstance)base.GetDocInstance (idx)).DataRow);
+			return new TypeExtracted (this, base.GetDocInstance (idx).DataRow);
 		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ namespace OMS
 		{
 			// Overridden so new rows also come back as TypeExtracted rather than the base instance
 			// type.
-			return new TypeExtracted (this, ((DocObjInstance)base.CreateNewDocInstance()).DataRow);
+			return new TypeExtracted (this, base.CreateNewDocInstance().DataRow);
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance AddNew()
 		{
-			return new TypeExtracted (this, ((DocObjInstance)base.AddNew()).DataRow);
+			return new TypeExtracted (this, base.AddNew().DataRow);
 		}
 		
 	}

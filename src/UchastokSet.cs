@@ -19,7 +19,7 @@ namespace OMS
 			Session = session;
 			// The GUID must match the district type in the OMS theme; a wrong value fails the
 			// lookup.
-			pDocTypeDef = (DocTypeDef)(Session.Definitions.Themes["OMS"].DocTypes[new Guid("4e417921-7597-4f23-bc0d-2e259f0e443c")]);
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4e417921-7597-4f23-bc0d-2e259f0e443c")];
 			// Init1 comes before Init, and both come after pDocTypeDef is set.
 			Init1();
 			Init();
@@ -36,7 +36,7 @@ namespace OMS
 	public UchastokSet(UserSession session) : base()
 		{
 			Session = session;
-			pDocTypeDef = (DocTypeDef)(Session.Definitions.Themes["OMS"].DocTypes[new Guid("4e417921-7597-4f23-bc0d-2e259f0e443c")]);
+			pDocTypeDef = Session.Definitions.Themes["OMS"].DocTypes[new Guid("4e417921-7597-4f23-bc0d-2e259f0e443c")];
 			Init1();
 			Init();
 		}
