@@ -92,8 +92,7 @@ namespace OMS
 		public override DocObjInstance AddNew()
 		{
 			// The base adds the row, and the new row is returned wrapped as DPCPharmacyRecipe.
-			DocObjInstance obj = new OMS.DPCPharmacyRecipe(this, base.AddNew().DataRow);
-			return obj;
+			return new OMS.DPCPharmacyRecipe(this, base.AddNew().DataRow);
 		}
 	}
 }

@@ -82,8 +82,7 @@ namespace OMS
 		public override DocObjInstance AddNew()
 		{
 			// The base adds the row, and this override only wraps it as MNName.
-			DocObjInstance obj = new OMS.MNName(this, base.AddNew().DataRow);
-			return obj;
+			return new OMS.MNName(this, base.AddNew().DataRow);
 		}
 	}
 }

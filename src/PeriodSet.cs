@@ -85,8 +85,7 @@ namespace OMS
 		/// </summary>
 		public override DocObjInstance AddNew()
 		{
-			DocObjInstance obj = new OMS.Period(this, base.AddNew().DataRow);
-			return obj;
+			return new OMS.Period(this, base.AddNew().DataRow);
 		}
 	}
 }
