@@ -10,7 +10,7 @@ namespace MalibuSrv.Metadata
 	{
 		public Definitions(string file)
 		{
-			Themes = new ThemeDefNodeArray();
+			Themes = new Dictionary<string, ThemeDef>();
 			foreach (XElement themeNode in XDocument.Load(file).Descendants("Theme"))
 			{
 				ThemeDef theme = new ThemeDef();
@@ -28,14 +28,10 @@ namespace MalibuSrv.Metadata
 			}
 		}
 
-		public ThemeDefNodeArray Themes { get; private set; }
-	}
-
-	/// <summary>
-	/// The themes by name; an unknown name throws.
-	/// </summary>
-	public class ThemeDefNodeArray : Dictionary<string, ThemeDef>
-	{
+		/// <summary>
+		/// The themes by name; an unknown name throws.
+		/// </summary>
+		public Dictionary<string, ThemeDef> Themes { get; private set; }
 	}
 
 	public class ThemeDef
